@@ -53,6 +53,34 @@ namespace DMC2_Control
 		}
 
 		/// <summary>
+		/// Der Haupteinstiegspunkt für die Anwendung.
+		/// </summary>
+		[System.STAThread]
+		static void Main()
+		{
+			Application.Run(new Form1());
+		}
+
+		/// <summary>
+		/// The init file lies in the program's folder; its name contains "dmi", which save_all
+		/// and load_data take as the sign of the init file.
+		/// </summary>
+		private void program_path()
+		{
+			workingdir = Application.StartupPath;
+			inifile = System.IO.Path.Combine(workingdir, "DMC-Control.dmi");
+		}
+
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				DisposeComponents();
+			}
+			base.Dispose( disposing );
+		}
+
+		/// <summary>
 		/// Verwendete Ressourcen bereinigen.
 		/// </summary>
 		private void DisposeComponents()
