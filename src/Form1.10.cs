@@ -360,6 +360,12 @@ namespace DMC2_Control
             }
         }
 
+        private void ch6_conf_off()
+        {
+            ignore_lock[5] = false;
+            ignore_echo[5] = false;
+        }
+
         private void cb_dpp_7_Click(object sender, EventArgs e)
         {
             // Channel index 6 also carries interface-level settings (dpp, src, stereo, M/S, gain).
@@ -793,6 +799,12 @@ namespace DMC2_Control
             }
         }
 
+        private void ch7_conf_off()
+        {
+            ignore_lock[6] = false;
+            ignore_echo[6] = false;
+        }
+
         private void cb_dpp_8_Click(object sender, EventArgs e)
         {
             if (this.cb_dpp_8.Checked)
@@ -1162,6 +1174,12 @@ namespace DMC2_Control
                     sendmsg(this.actIF, 7, 9, this.midimsg);
                 }
             }
+        }
+
+        private void ch8_conf_off()
+        {
+            ignore_lock[7] = false;
+            ignore_echo[7] = false;
         }
 
         /// <summary>

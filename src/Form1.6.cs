@@ -186,8 +186,8 @@ namespace DMC2_Control
 
 		private void light_changed(byte[] light_bright)
 		{
-			light1bright_save(actIF, act_chan, light_bright[1], speicher);
-			light2bright_save(actIF, act_chan, light_bright[0], speicher);
+			light1bright_save(actIF, act_chan, light_bright[0], speicher);
+			light2bright_save(actIF, act_chan, light_bright[1], speicher);
 			if(online)
 			{
 				sendmsg(actIF, act_chan, 9, midimsg);
@@ -335,6 +335,24 @@ namespace DMC2_Control
 				sendmsg(actIF,channel,9, midimsg);
 			}
 			light_set.Dispose();
+		}
+
+		private void stereo_edit(int IF, int channel, byte[,,] speicher)
+		{
+			Stereo stereo_set;
+
+			act_chan = channel;
+			stereo_set = new Stereo();
+			stereo_set.set_width(width_load(IF, channel, speicher));
+			stereo_set.data_changed += new StereoDataChangedEventHandler(stereo_changed);
+			stereo_set.ShowDialog();
+			// width_save writes slot 8 only, so the M/S bit in slot 7 stays as it is.
+			width_save(IF, channel, stereo_set.get_width(), speicher);
+			if(online)
+			{
+				sendmsg(actIF,channel,4, midimsg);
+			}
+			stereo_set.Dispose();
 		}
 
 		private void change_id()

@@ -720,6 +720,14 @@ namespace DMC2_Control {
 				}
 			}
 		} // config_1_Click
+
+		private void ch1_conf_off() {
+			// A unit switch ends config mode: its callers clear config_1 and the frame colours
+			// but not panel11.
+			ignore_lock[0]=false;
+			ignore_echo[0]=false;
+			panel11.BackColor=Color.LightGray;
+		} // ch1_conf_off
     ////////////////////////////////////card 2////////////////////////
 		private void cb_dpp_2_Click(object sender, System.EventArgs e) {
 			// Channel 2 handlers repeat channel 1's with channel index 1.

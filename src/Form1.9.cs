@@ -49,6 +49,12 @@ namespace DMC2_Control
 			}
         }
 
+		private void ch2_conf_off()
+		{
+			ignore_lock[1] = false;
+			ignore_echo[1] = false;
+		}
+
         /// <summary>
         /// A control with suffix _N acts on channel index N-1, here 2. The dpp and src flags are
         /// stored in speicher. When online, the complete channel message is rebuilt from speicher
@@ -452,6 +458,12 @@ namespace DMC2_Control
             }
         }
 
+        private void ch3_conf_off()
+        {
+            ignore_lock[2] = false;
+            ignore_echo[2] = false;
+        }
+
         /// <summary>
         /// Suffix _4 maps to channel index 3. The dpp flag goes out in the whole channel message.
         /// </summary>
@@ -758,6 +770,12 @@ namespace DMC2_Control
                     sendmsg(actIF, 3, 9, midimsg);
                 }
             }
+        }
+
+        private void ch4_conf_off()
+        {
+            ignore_lock[3] = false;
+            ignore_echo[3] = false;
         }
 
         /// <summary>
@@ -1110,6 +1128,12 @@ namespace DMC2_Control
                     sendmsg(actIF, 4, 9, midimsg);
                 }
             }
+        }
+
+        private void ch5_conf_off()
+        {
+            ignore_lock[4] = false;
+            ignore_echo[4] = false;
         }
 
         /// <summary>

@@ -393,6 +393,35 @@ namespace DMC2_Control
 			this.tb_channel.Text = Convert.ToString(channel + 1);
 		}
 
+		/// <summary>
+		/// Layout of mic_data 0..34 (chosen): 0..9 manufacturer, 10..19 model, 20..29 serial, each
+		/// ten ASCII characters padded with spaces; 30, 31 hardware and 32, 33 software version,
+		/// major and minor; 34 the delay in samples. An unidentified microphone is all 255
+		/// (mic_reset).
+		/// </summary>
+		private void get_strings()
+		{
+			this.manu = System.Text.Encoding.ASCII.GetString(this.mic_data, 0, 10).Trim();
+			this.model = System.Text.Encoding.ASCII.GetString(this.mic_data, 10, 10).Trim();
+			this.serial = System.Text.Encoding.ASCII.GetString(this.mic_data, 20, 10).Trim();
+			this.hardware = this.mic_data[30] + "." + this.mic_data[31];
+			this.software = this.mic_data[32] + "." + this.mic_data[33];
+			this.delay = Convert.ToString(this.mic_data[34]);
+		}
+
+		/// <summary>
+		/// Names the channel "model serial" from the data set_data stored; a channel whose
+		/// microphone was never identified keeps its name.
+		/// </summary>
+		public void set_channelstrings(string[,] channelname, int IF, int channel)
+		{
+			if (this.mic_data[0] != 255)
+			{
+				this.get_strings();
+				channelname[IF, channel] = this.model + " " + this.serial;
+			}
+		}
+
 		private void get_features()
 		{
 			// Each bit of byte 36 is one rate, lowest bit first: 1 = 44.1 kHz up to 128 = 384 kHz.

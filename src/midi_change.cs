@@ -183,6 +183,20 @@ namespace DMC2_Control
 			actoutnum = num;
 		}
 
+		public string showin(int num)
+		{
+			Module1.MIDIINCAPS caps = new Module1.MIDIINCAPS();
+			Module1.midiInGetDevCaps(num, ref caps, System.Runtime.InteropServices.Marshal.SizeOf(caps));
+			return (caps.szPname);
+		}
+
+		public string showout(int num)
+		{
+			Module1.MIDIOUTCAPS caps = new Module1.MIDIOUTCAPS();
+			Module1.midiOutGetDevCaps(num, ref caps, System.Runtime.InteropServices.Marshal.SizeOf(caps));
+			return (caps.szPname);
+		}
+
 		/// <summary>
 		/// Both flags are reset so that only selections made during this showing are saved.
 		/// </summary>
