@@ -71,7 +71,7 @@ namespace DMC2_Control
 			// 
 			this.label1.Location = new System.Drawing.Point(12, 14);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(80, 13);
+			this.label1.Size = new System.Drawing.Size(80, 16);
 			this.label1.Text = "Attack:";
 			// 
 			// attack
@@ -86,7 +86,7 @@ namespace DMC2_Control
 			// 
 			this.label2.Location = new System.Drawing.Point(12, 40);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(80, 13);
+			this.label2.Size = new System.Drawing.Size(80, 16);
 			this.label2.Text = "Release:";
 			// 
 			// release
@@ -101,7 +101,7 @@ namespace DMC2_Control
 			// 
 			this.label3.Location = new System.Drawing.Point(12, 66);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(80, 13);
+			this.label3.Size = new System.Drawing.Size(80, 16);
 			this.label3.Text = "Ratio:";
 			// 
 			// ratio
@@ -116,7 +116,7 @@ namespace DMC2_Control
 			// 
 			this.label4.Location = new System.Drawing.Point(12, 92);
 			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(80, 13);
+			this.label4.Size = new System.Drawing.Size(80, 16);
 			this.label4.Text = "Side chain:";
 			// 
 			// side
@@ -131,7 +131,7 @@ namespace DMC2_Control
 			// 
 			this.label5.Location = new System.Drawing.Point(12, 118);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(80, 13);
+			this.label5.Size = new System.Drawing.Size(80, 16);
 			this.label5.Text = "Threshold:";
 			// 
 			// threshold

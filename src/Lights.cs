@@ -54,7 +54,7 @@ namespace DMC2_Control
 			// 
 			this.label1.Location = new System.Drawing.Point(12, 14);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(80, 13);
+			this.label1.Size = new System.Drawing.Size(80, 16);
 			this.label1.Text = "Light 1:";
 			// 
 			// light1
@@ -69,7 +69,7 @@ namespace DMC2_Control
 			// 
 			this.label2.Location = new System.Drawing.Point(12, 40);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(80, 13);
+			this.label2.Size = new System.Drawing.Size(80, 16);
 			this.label2.Text = "Light 2:";
 			// 
 			// light2

@@ -49,7 +49,7 @@ namespace DMC2_Control
 			// 
 			this.label1.Location = new System.Drawing.Point(12, 14);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(80, 13);
+			this.label1.Size = new System.Drawing.Size(80, 16);
 			this.label1.Text = "Width:";
 			// 
 			// width
