@@ -27,12 +27,6 @@ namespace DMC2_Control.Tests
 			}
 		}
 
-		// One polling cycle: interface dump, levels and one microphone from the stand-in.
-		static void Poll(Form1 f)
-		{
-			Call(f, "Online_Req_Timer_Tick", f, EventArgs.Empty);
-		}
-
 		static bool Peak(Form1 f)
 		{
 			return (bool)Call(f, "peak_load", 0, Store(f));

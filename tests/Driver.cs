@@ -98,6 +98,12 @@ namespace DMC2_Control.Tests
 			return f;
 		}
 
+		/// <summary>One request cycle, as Online_Req_Timer runs it: interface, levels, one microphone.</summary>
+		public static void Poll(Form1 f)
+		{
+			Call(f, "Online_Req_Timer_Tick", f, EventArgs.Empty);
+		}
+
 		public static byte[,,] Store(Form1 f)
 		{
 			return Get<byte[,,]>(f, "speicher");

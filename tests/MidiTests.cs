@@ -17,12 +17,6 @@ namespace DMC2_Control.Tests
 				f.Close();
 		}
 
-		// One request cycle, as Online_Req_Timer runs it.
-		static void Poll(Form1 f)
-		{
-			Call(f, "Online_Req_Timer_Tick", f, EventArgs.Empty);
-		}
-
 		static ToolStripStatusLabel Status(Form1 f)
 		{
 			return Get<ToolStripStatusLabel>(f, "Online_Status");
