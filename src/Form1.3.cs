@@ -216,15 +216,15 @@ namespace DMC2_Control
 			setnewname(actIF);
 
 			//Inout in Speicher schreiben
-			speicher[0, 8, 20] = (byte)actinnum;
-			speicher[0, 8, 21] = (byte)actoutnum;
+			speicher[0, 8, 25] = (byte)actinnum;
+			speicher[0, 8, 26] = (byte)actoutnum;
 			try
 			{
 				BinaryWriter writer = new BinaryWriter(new FileStream(name, FileMode.Create, FileAccess.Write));
 				int i, ii;
 				String sign;
-				// A path that contains "dmi" anywhere is written with the init-file sign.
-				if (name.LastIndexOf("dmi") >= 0) //wenn .dmi dann Initfile
+				// A path that ends in ".dmi" is written with the init-file sign.
+				if (name.EndsWith(".dmi")) //wenn .dmi dann Initfile
 					sign = "DMC Inifile";
 				else //wenn nicht, dann Settingsfile
 					sign = "DMC Settingsfile";
@@ -252,7 +252,7 @@ namespace DMC2_Control
 				writer.Close();
 				return true;
 			}
-			catch (IOException)
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
 			{
 				MessageBox.Show("Could not save to file!", "DMC-Control", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
@@ -284,11 +284,12 @@ namespace DMC2_Control
 			byte[,,] speicher_tmp = new byte[8, 9, 28];
 			String[] devicename_tmp = new String[8];
 			String[,] channelname_tmp = new String[8, 8];
+			BinaryReader reader = null;
 			try
 			{
 				int i, ii, iii;
 				this.Cursor = Cursors.WaitCursor;
-				BinaryReader reader = new BinaryReader(new FileStream(name, FileMode.Open, FileAccess.Read));
+				reader = new BinaryReader(new FileStream(name, FileMode.Open, FileAccess.Read));
 				String sign = "";	// Typ
 				int tmp = 0;
 				int pollbyte = 0;
@@ -321,6 +322,8 @@ namespace DMC2_Control
 						}
 						reader.Close();
 					}
+					else
+						goto default;
 					break;
 				// Version 101 matches the layout save_all writes: sign, version, poll, 8*9*28
 				// bytes, 8 interface names, then 64 channel names.
@@ -347,6 +350,8 @@ namespace DMC2_Control
 						}
 						reader.Close();
 					}
+					else
+						goto default;
 					break;
 				default:
 					MessageBox.Show("Wrong filetype or version!", "DMC-Control", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -354,7 +359,7 @@ namespace DMC2_Control
 					return false;  //Datei file under ist nicht die richtige!!!!!
 				}
 				/* File must NOT be opened with File Open but with Include Inifile */
-				if (name.LastIndexOf("dmi") >= 0) //wenn .dmi dann Initfile
+				if (name.EndsWith(".dmi")) //wenn .dmi dann Initfile
 				{
 					// Polling is only taken from init files, so loading a settings file keeps the
 					// current rate.
@@ -389,7 +394,7 @@ namespace DMC2_Control
 				}
 				return true;
 			}
-			catch (IOException)
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
 			{
 				// A missing or unreadable init file fails silently, with no error dialog.
 				if (name == inifile)
@@ -399,6 +404,8 @@ namespace DMC2_Control
 			}
 			finally
 			{
+				if (reader != null)
+					reader.Close();
 				this.Cursor = Cursors.Arrow;
 			}
 		}

@@ -27,9 +27,10 @@ namespace DMC2_Control
 				speicher_reset();
 			}
 			mic_reset();
-			// The MIDI port numbers come from interface 0's slots 20 and 21 of the loaded setup.
-			actinnum = speicher[0,8,20];
-			actoutnum = speicher[0,8,21];
+			// The MIDI port numbers come from interface 0's slots 25 and 26 of the loaded setup;
+			// its slots 20 and 21 hold the auto flags.
+			actinnum = speicher[0,8,25];
+			actoutnum = speicher[0,8,26];
 			int numi;
 			int numi2 = 0;
 			do
@@ -365,6 +366,7 @@ namespace DMC2_Control
 			// IDs may have changed in the dialog, so the bank and device display is refreshed.
 			BankID_Value.Text = Convert.ToString((speicher[actIF,8,0] >> 4) + 1);
 			DevID_Value.Text = Convert.ToString((speicher[actIF,8,0] & 15) + 1) ;
+			id_change.Dispose();
 		}
 
 		private void change_names()
@@ -383,6 +385,7 @@ namespace DMC2_Control
 			m_i= new Mic_Info();
 			m_i.set_data(mic_speicher,channel,actIF);
 			m_i.ShowDialog();
+			m_i.Dispose();
 		}
 
 		private unsafe void close_midi_out()
@@ -409,13 +412,9 @@ namespace DMC2_Control
 			retry =  dev_change.ShowDialog();
 			if(DialogResult.Retry == retry)
 			{
-				while(DialogResult.OK != dev_change.ShowDialog())
+				while(DialogResult.Retry == retry)
 				{
-					dev_change.ShowDialog();
-					if(DialogResult.Retry != dev_change.ShowDialog())
-					{
-						break;
-					}
+					retry = dev_change.ShowDialog();
 				}
 			}
 			if(actinnum != dev_change.getactinnum()  || actoutnum != dev_change.getactoutnum() )
@@ -427,6 +426,9 @@ namespace DMC2_Control
 					Online_Timer.Enabled = false;
 					this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 					close_midi_out();
+					// The queued input buffer is returned first, else the input port does not close.
+					Module1.midiInReset(inhandle);
+					Module1.midiInUnprepareHeader(inhandle, in_header, hdrsize);
 					close_midi_in();
 					actinnum = dev_change.getactinnum();
 					actoutnum = dev_change.getactoutnum();
@@ -983,6 +985,8 @@ namespace DMC2_Control
 			save_all(inifile,speicher);
 			if(online)
 			{
+				del_in_header();
+				del_out_header();
 				close_midi_out();
 				close_midi_in();
 			}
@@ -1171,6 +1175,7 @@ namespace DMC2_Control
 			}
 			while(i < 8);
 			shownames(actIF);
+			mic_name_change.Dispose();
 		}
 
 		private void ontoptoolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -1237,6 +1242,7 @@ namespace DMC2_Control
 					}
 					else
 					{
+						close_midi_out();
 						online_switch.Checked = false;
 					}
 				}

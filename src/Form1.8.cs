@@ -453,8 +453,8 @@ namespace DMC2_Control {
 			// becomes 4.
 			bvalue=(Byte)pattern_1.Value;
 			pattern_save(actIF,0,bvalue,speicher);
-			// Setting Text raises tb_pattern_1_TextChanged, which writes the same value back to
-			// pattern_1 and, when online, sends message 1 again.
+			// Setting Text raises tb_pattern_1_TextChanged, which finds pattern_1 at this value
+			// already and, when online, sends message 1 again.
 			tb_pattern_1.Text=Convert.ToString(bvalue);
 			if (online) {
 				sendmsg(actIF,0,1,midimsg);
@@ -464,12 +464,15 @@ namespace DMC2_Control {
 		private void tb_pattern_1_TextChanged(object sender, System.EventArgs e) {
 			Byte bvalue;
 
-			// Convert.ToByte throws FormatException for text that is not a whole number and
-			// OverflowException above 255. Setting pattern_1.Value throws
-			// ArgumentOutOfRangeException outside the track bar's Minimum..Maximum. Nothing is
-			// saved here; the stored pattern comes from pattern_1_Scroll.
-			bvalue=Convert.ToByte(tb_pattern_1.Text);
-			pattern_1.Value=bvalue;
+			// Text that is no whole number within the track bar's range, such as an emptied box
+			// while typing, is left until it is one. A new value is stored as pattern_1_Scroll
+			// stores it; load_buttons and pattern_1_Scroll set pattern_1 first.
+			if (!Byte.TryParse(tb_pattern_1.Text, out bvalue) || bvalue > pattern_1.Maximum)
+				return;
+			if (bvalue != pattern_1.Value) {
+				pattern_1.Value=bvalue;
+				pattern_save(actIF,0,bvalue,speicher);
+			}
 			if (online) {
 				sendmsg(actIF,0,1,midimsg);
 			}

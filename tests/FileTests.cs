@@ -34,16 +34,21 @@ namespace DMC2_Control.Tests
 		{
 			Form1 f = Start();
 			string file = Path.Combine(Path.GetTempPath(), "dmc_wrong.dmc");
-			using (BinaryWriter w = new BinaryWriter(File.Create(file)))
-			{
-				w.Write("Some other file");
-				w.Write(7);
-			}
 			Get<NumericUpDown>(f, "gain_3").Value = 20;
-			var box = AnswerMessageBox(DialogResult.OK);
-			Assert.False((bool)Call(f, "load_data", file, Store(f)));
-			Assert.Contains("Wrong filetype or version!", box());
-			Assert.Equal((byte)20, Call(f, "gain_load", 0, 2, Store(f)));
+			// An unknown version, and a known one under another sign.
+			foreach (int version in new[] { 7, 101 })
+			{
+				using (BinaryWriter w = new BinaryWriter(File.Create(file)))
+				{
+					w.Write("Some other file");
+					w.Write(version);
+				}
+				var box = AnswerMessageBox(DialogResult.OK);
+				Assert.False((bool)Call(f, "load_data", file, Store(f)));
+				Assert.Contains("Wrong filetype or version!", box());
+				Assert.Equal((byte)20, Call(f, "gain_load", 0, 2, Store(f)));
+				Assert.Equal("Interface 1", Get<ToolStripButton>(f, "dmc_1").Text);
+			}
 			f.Close();
 		}
 

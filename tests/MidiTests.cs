@@ -45,6 +45,13 @@ namespace DMC2_Control.Tests
 				Call(f, "Online_Timer_Tick", f, EventArgs.Empty);
 			Assert.Equal(0, meter.ImageIndex);
 
+			// A number typed as pattern is stored and sent; an emptied box or one out of range is left.
+			TextBox pattern = Get<TextBox>(f, "tb_pattern_1");
+			pattern.Text = "7";
+			foreach (string typed in new[] { "", "300", "20" })
+				pattern.Text = typed;
+			Assert.Equal(7, Get<TrackBar>(f, "pattern_1").Value);
+
 			// The dumps overwrite the store, once Flag_Timer has let them through again.
 			Click(f, "att_12_2");
 			Click(f, "cb_48");
@@ -53,6 +60,7 @@ namespace DMC2_Control.Tests
 				Poll(f);
 			Assert.True(Get<RadioButton>(f, "att_12_2").Checked);
 			Assert.True(Get<CheckBox>(f, "cb_48").Checked);
+			Assert.Equal(7, Get<TrackBar>(f, "pattern_1").Value);
 			Assert.Equal("Online", Status(f).Text);
 
 			Click(f, "online_switch");
@@ -140,6 +148,29 @@ namespace DMC2_Control.Tests
 			Poll(f);
 			Assert.Equal("Wrong Message", Status(f).Text);
 			Click(f, "online_switch");
+
+			// An invalid choice ends the dialog with Retry: it comes again, once, and Cancel ends it.
+			int shown = 0, answered = 0;
+			Timer t = new Timer();
+			t.Interval = 50;
+			t.Tick += delegate
+			{
+				midi_change d = Application.OpenForms.OfType<midi_change>().FirstOrDefault(x => x.Visible);
+				if (d == null)
+					return;
+				if (shown == 0)
+				{
+					shown = 1;
+					d.VisibleChanged += delegate { if (d.Visible) shown++; };
+				}
+				if (answered < shown)
+					d.DialogResult = answered++ == 0 ? DialogResult.Retry : DialogResult.Cancel;
+			};
+			t.Start();
+			Click(f, "midi_io_change");
+			t.Dispose();
+			Assert.Equal(2, shown);
+			Assert.Equal("MIDI Loop", Get<ToolStripStatusLabel>(f, "show_MidiIN").Text);
 		}
 
 		[Fact]
