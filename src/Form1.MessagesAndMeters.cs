@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using System.Threading;
-using System.Resources;
-using System.Runtime.InteropServices;
 
 namespace DMC2_Control
 {
@@ -16,8 +13,7 @@ namespace DMC2_Control
 		{
 			int i;
 			int j;
-			byte offs1,offs2;
-			byte a,b,c,d;
+			byte offs1;
 			byte[,,] tempmem = new byte[8,9,2];
 			
 			for (i=0;i<296;i++)
@@ -27,47 +23,27 @@ namespace DMC2_Control
 			midimsg[295] = 0xF7;
 			do
 			{
-				byte v2,v3,v4;
 				// Each value is an OR of several speicher slots, so every slot must already hold
 				// its bits in its own position. Overlapping bits would merge and could not be told
 				// apart afterwards.
 				tempmem[i,0,0] = 0x01;
-				v4 = speicher[IF,i,2];
-				v3 = (byte)(speicher[IF,i,1] | v4);
-				v2 = (byte)(speicher[IF,i,0] | v3);
-				tempmem[i,0,1] = v2;
+				tempmem[i,0,1] = (byte)(speicher[IF,i,0] | speicher[IF,i,1] | speicher[IF,i,2]);
 				tempmem[i,1,0] = 0x02;
-				v4 = speicher[IF,i,5];
-				v3 = (byte)(speicher[IF,i,4] | v4);
-				v2 = (byte)(speicher[IF,i,3] | v3);
-				tempmem[i,1,1] = v2;
+				tempmem[i,1,1] = (byte)(speicher[IF,i,3] | speicher[IF,i,4] | speicher[IF,i,5]);
 				tempmem[i,2,0] = 0x08;
 				tempmem[i,2,1] = speicher[IF,i,6];
 				tempmem[i,3,0] = 0x18;
-				v4 = speicher[IF,i,8];
-				v3 = (byte)(speicher[IF,i,7] | v4);
-				tempmem[i,3,1] = v3;
+				tempmem[i,3,1] = (byte)(speicher[IF,i,7] | speicher[IF,i,8]);
 				tempmem[i,4,0] = 0x28;
-				v4 = speicher[IF,i,10];
-				v3 = (byte)(speicher[IF,i,9] | v4);
-				tempmem[i,4,1] = v3;
+				tempmem[i,4,1] = (byte)(speicher[IF,i,9] | speicher[IF,i,10]);
 				tempmem[i,5,0] = 0xD0;
-				v4 = speicher[IF,i,12];
-				v3 = (byte)(speicher[IF,i,11] | v4);
-				tempmem[i,5,1] = v3;
+				tempmem[i,5,1] = (byte)(speicher[IF,i,11] | speicher[IF,i,12]);
 				tempmem[i,6,0] = 0xD8;
-				v4 = speicher[IF,i,15];
-				v3 = (byte)(speicher[IF,i,14] | v4);
-				v2 = (byte)(speicher[IF,i,13] | v3);
-				tempmem[i,6,1] = v2;
+				tempmem[i,6,1] = (byte)(speicher[IF,i,13] | speicher[IF,i,14] | speicher[IF,i,15]);
 				tempmem[i,7,0] = 0xE0;
-				v4 = speicher[IF,i,17];
-				v2 = (byte)(speicher[IF,i,16] | v4);
-				tempmem[i,7,1] = v2;
+				tempmem[i,7,1] = (byte)(speicher[IF,i,16] | speicher[IF,i,17]);
 				tempmem[i,8,0] = 0xE8;
-				v4 = speicher[IF,i,19];
-				v3 = (byte)(speicher[IF,i,18] | v4);
-				tempmem[i,8,1] = v3;
+				tempmem[i,8,1] = (byte)(speicher[IF,i,18] | speicher[IF,i,19]);
 			
 			i++;
 					
@@ -79,34 +55,19 @@ namespace DMC2_Control
 			// 294, which leaves byte 295 for the closing 0xF7 set above.
 			j = 7;
 			offs1 = 0;
-			offs2 = 0;
 			i = 0;
 			byte mscount = 8;
 			while (true)
 			{
 				// Example: channel 3, address 0xD8, value 0x25 gives 0x3D, 0x38, 0x32, 0x35. With
 				// channels 0–7 and nibbles 0–15, every packed byte stays at or below 0x7F.
-				a = (byte)((int)tempmem[i,offs1,0] >> 4);
-				// Shifting i up and back down keeps the channel index intact for the next tempmem
-				// read. This only holds while i stays below 8.
-				i = (int)i<<4;
-				midimsg[j] = (byte)((int)a | (int)i);
-				i = (int)i>>4;
+				midimsg[j] = (byte)((tempmem[i,offs1,0] >> 4) | (i << 4));
 				j++;
-				b = (byte)((int)tempmem[i,offs1,0] & 0x0F);
-				i = (int)i<<4;
-				midimsg[j] = (byte)((int)b | (int)i);
-				i = (int)i>>4;
+				midimsg[j] = (byte)((tempmem[i,offs1,0] & 0x0F) | (i << 4));
 				j++;
-				c = (byte)((int)tempmem[i,offs1,1] >> 4);
-				i = (int)i<<4;
-				midimsg[j] = (byte)((int)c | (int)i);
-				i = (int)i>>4;
+				midimsg[j] = (byte)((tempmem[i,offs1,1] >> 4) | (i << 4));
 				j++;
-				d = (byte)((int)tempmem[i,offs1,1] & 0x0F);
-				i = (int)i<<4;
-				midimsg[j] = (byte)((int)d | (int)i);
-				i = (int)i>>4;
+				midimsg[j] = (byte)((tempmem[i,offs1,1] & 0x0F) | (i << 4));
 				j++;
 				offs1++;
 				// Each channel has nine pairs. After the ninth pair the next channel starts, and
@@ -126,12 +87,11 @@ namespace DMC2_Control
 		#endregion
 		#region ****** Channelmessage ******
 		/// <summary>
-		/// Sends one channel: its gain at address channel×2 and its flags (slots 21–26 ORed) at
-		/// channel×2+1. For example, channel 5 uses addresses 10 and 11.
+		/// Builds the message for one channel: its gain at address channel×2 and its flags (slots
+		/// 21–26 ORed) at channel×2+1. For example, channel 5 uses addresses 10 and 11.
 		/// </summary>
 		void channelmessage(int IF,int channel,byte[,,] speicher,byte[] midimsg)
 		{
-			byte a,b,c,d;
 			int i = 0;
 			do
 			{	midimsg[i] = 0x00;
@@ -143,20 +103,15 @@ namespace DMC2_Control
 			midimsg[7] = (byte)(channel*2);
 			midimsg[8] = speicher[IF,channel,20];
 			midimsg[9] = (byte)((channel*2)+1);
-			d = (byte)(speicher[IF,channel,26] | speicher[IF,channel,25]);
-			c = (byte)(speicher[IF,channel,24] | d);
-			b = (byte)(speicher[IF,channel,23] | c);
-			a = (byte)(speicher[IF,channel,22] | b);
-			midimsg[10] = (byte)(speicher[IF,channel,21] | a);	
+			midimsg[10] = (byte)(speicher[IF,channel,21] | speicher[IF,channel,22] | speicher[IF,channel,23] | speicher[IF,channel,24] | speicher[IF,channel,25] | speicher[IF,channel,26]);
 			} // Ende Channel_Message
 		#endregion
 		#region ****** Setupmessage ******
 		/// <summary>
-		/// Sends only the setup block at addresses 0x10, 0x11 and 0x17, with 0xF7 at byte 13.
+		/// Builds only the setup block at addresses 0x10, 0x11 and 0x17, with 0xF7 at byte 13.
 		/// </summary>
 		void setupmessage(int IF,byte[,,] speicher,byte[] midimsg)
 		{
-			byte a,b,c,d,f,e,g;
 			int i = 0;	
 			do
 			{	midimsg[i] = 0x00;
@@ -167,20 +122,13 @@ namespace DMC2_Control
 			midimsg[13] = 0xF7;
 			midimsg[7] = 0x10;
 	
-			d = (byte)(speicher[IF,8,4] | speicher[IF,8,3]);
-			e = (byte)(speicher[IF,8,2] |d);
 			// Byte 0x10 combines sampling (bit 0), clock range (from bit 1), clock select (from
 			// bit 3) and analog (from bit 5). Example: 1 | 2<<1 | 1<<3 | 3<<5 = 0x6D.
-			midimsg[8] = (byte)(speicher[IF,8,1] | e );
+			midimsg[8] = (byte)(speicher[IF,8,1] | speicher[IF,8,2] | speicher[IF,8,3] | speicher[IF,8,4]);
 			midimsg[9] = 0x11;
-			f = (byte)(speicher[IF,8,11] | speicher[IF,8,10]);
-			c = (byte)(speicher[IF,8,9] | f);
-			b = (byte)(speicher[IF,8,8] | c);
-			a = (byte)(speicher[IF,8,7] | b);
-			g = (byte)(speicher[IF,8,6] | a);
 			// Byte 0x11 combines slot 11 with lock 1, peak 2, follow 4, clock out 8 (set when
 			// clock out is off), delay 32 and devauto 64.
-			midimsg[10] = (byte)(speicher[IF,8,5] | g);
+			midimsg[10] = (byte)(speicher[IF,8,5] | speicher[IF,8,6] | speicher[IF,8,7] | speicher[IF,8,8] | speicher[IF,8,9] | speicher[IF,8,10] | speicher[IF,8,11]);
 			midimsg[11] = 0x17;
 			midimsg[12] = (byte)(speicher[IF,8,13]| speicher[IF,8,12]);	
 		}	// Ende Setupmessage
@@ -194,7 +142,6 @@ namespace DMC2_Control
 		/// </summary>
 		void completemessageIF(int IF,byte[,,] speicher,byte[] midimsg)
 		{
-			byte a,b,c,d,e,f,g,h,i;
 			int j = 0;
 			do
 			{	midimsg[j] = 0x00;
@@ -215,12 +162,7 @@ namespace DMC2_Control
 				j++;
 				midimsg[j] = (byte)(off+1);
 				j++;
-				i = (byte)(speicher[IF,channel,27] | speicher[IF,channel,26]);
-				h = (byte)(speicher[IF,channel,25] | i);
-				g = (byte)(speicher[IF,channel,24] | h);
-				f = (byte)(speicher[IF,channel,23] | g);
-				e = (byte)(speicher[IF,channel,22] | f);
-				midimsg[j] = (byte)(speicher[IF,channel,21] | e);
+				midimsg[j] = (byte)(speicher[IF,channel,21] | speicher[IF,channel,22] | speicher[IF,channel,23] | speicher[IF,channel,24] | speicher[IF,channel,25] | speicher[IF,channel,26] | speicher[IF,channel,27]);
 				j++;
 				channel++;
 				off += 2; 
@@ -228,18 +170,11 @@ namespace DMC2_Control
 	
 			midimsg[j] = 0x10;
 			j++;
-			d = (byte)(speicher[IF,8,4] | speicher[IF,8,3]);
-			c = (byte)(speicher[IF,8,2] | d);
-			midimsg[j] = (byte)(speicher[IF,8,1] | c );
+			midimsg[j] = (byte)(speicher[IF,8,1] | speicher[IF,8,2] | speicher[IF,8,3] | speicher[IF,8,4]);
 			j++;
 			midimsg[j] = 0x11;
 			j++;
-			a = (byte)(speicher[IF,8,11] | speicher[IF,8,10]);
-			b = (byte)(speicher[IF,8,9] | a);
-			c = (byte)(speicher[IF,8,8] | b);
-			d = (byte)(speicher[IF,8,7] | c);
-			e = (byte)(speicher[IF,8,6] | d);
-			midimsg[j] = (byte)(speicher[IF,8,5] | e);
+			midimsg[j] = (byte)(speicher[IF,8,5] | speicher[IF,8,6] | speicher[IF,8,7] | speicher[IF,8,8] | speicher[IF,8,9] | speicher[IF,8,10] | speicher[IF,8,11]);
 			j++;
 			midimsg[j] = 0x17;
 			j++;
@@ -247,10 +182,7 @@ namespace DMC2_Control
 			j++;
 			midimsg[j] = 0x18;
 			j++;
-			b = (byte)(speicher[IF,8,22] | speicher[IF,8,21]);
-			c = (byte)(speicher[IF,8,20] | b);
-			d = (byte)(speicher[IF,8,19] | c);
-			midimsg[j] = (byte)(speicher[IF,8,18] | d);
+			midimsg[j] = (byte)(speicher[IF,8,18] | speicher[IF,8,19] | speicher[IF,8,20] | speicher[IF,8,21] | speicher[IF,8,22]);
 			// The end marker goes directly after the last value, since j is not advanced here.
 			midimsg[j+1] = 0xF7;	
 		}	// Ende Completemessage
@@ -262,8 +194,7 @@ namespace DMC2_Control
 		/// </summary>
 		int act_level(int channel)
 		{
-			var test = meterdata[channel] & 0x0F;
-			switch (test)
+			switch (meterdata[channel] & 0x0F)
 			{
 				case 0:
 					return 0;
@@ -500,41 +431,22 @@ namespace DMC2_Control
 		/// The meterdata byte for each channel holds the level in bits 0–3, lock in 0x10, sync in
 		/// 0x20 and the limiter in 0x40.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool lim_status(int channel)
 		{
-			bool test;
-			if (((byte)(meterdata[channel] & 0x40) >> 6) == 1)
-				test = true;
-			else
-				test = false;
-			return test;
+			return (meterdata[channel] & 0x40) != 0;
 		}
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool lock_status(int channel)
 		{
-			bool test;
-			if (((byte)(meterdata[channel] & 0x10) >> 4) == 1)
-				test = true;
-			else
-				test = false;
-			return test;
+			return (meterdata[channel] & 0x10) != 0;
 		}
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool sync_status(int channel)
 		{
-			bool test;
-			if (((byte)(meterdata[channel] & 0x20) >> 5) == 1)
-				test = true;
-			else
-				test = false;
-			return test;
+			return (meterdata[channel] & 0x20) != 0;
 		}
 		/// <summary>
 		/// Each of lock_sync bytes 0–3 covers a channel pair: 0x10 is the even channel and 0x20 the
 		/// odd one. Channels outside 0–7 return false.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool mode2_status(int channel)
 		{
 			bool test=false;
@@ -542,66 +454,42 @@ namespace DMC2_Control
 			{
 				case 0:
 				{
-					if (((byte)(lock_sync[0] & 0x10) >> 4) == 1)
-						test = true;
-					else
-						test = false; 
+					test = (lock_sync[0] & 0x10) != 0;
 					break;
 				}
 				case 1:
 				{
-					if (((byte)(lock_sync[0] & 0x20) >> 5) == 1)
-						test = true;
-					else
-						test = false; 
+					test = (lock_sync[0] & 0x20) != 0;
 					break;
 				}
 				case 2:
 				{
-					if (((byte)(lock_sync[1] & 0x10) >> 4) == 1)
-						test = true;
-					else
-						test = false; 
+					test = (lock_sync[1] & 0x10) != 0;
 					break;
 				}
 				case 3:
 				{
-					if (((byte)(lock_sync[1] & 0x20) >> 5) == 1)
-						test = true;
-					else
-						test = false; 
+					test = (lock_sync[1] & 0x20) != 0;
 					break;
 				}
 				case 4:
 				{
-					if (((byte)(lock_sync[2] & 0x10) >> 4) == 1)
-						test = true;
-					else
-						test = false; 
+					test = (lock_sync[2] & 0x10) != 0;
 					break;
 				}
 				case 5:
 				{
-					if (((byte)(lock_sync[2] & 0x20) >> 5) == 1)
-						test = true;
-					else
-						test = false; 
+					test = (lock_sync[2] & 0x20) != 0;
 					break;
 				}
 				case 6:
 				{
-					if (((byte)(lock_sync[3] & 0x10) >> 4) == 1)
-						test = true;
-					else
-						test = false; 
+					test = (lock_sync[3] & 0x10) != 0;
 					break;
 				}
 				case 7:
 				{
-					if (((byte)(lock_sync[3] & 0x20) >> 5) == 1)
-						test = true;
-					else
-						test = false; 
+					test = (lock_sync[3] & 0x20) != 0;
 					break;
 				}				
 			}	
@@ -906,14 +794,11 @@ namespace DMC2_Control
 		
 		byte IF_gain_load(int IF,int channel,byte[,,] speicher)
 		{
-			byte back;
-			back = speicher[IF,channel,20];
-	
-			return back;
+			return speicher[IF,channel,20];
 		}	// ende IF_Gain_Load	
 		#endregion
 		#region **** DPP ****
-		void dpp_save(int IF,int channel,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void dpp_save(int IF,int channel,bool Wert,byte[,,] speicher)
 		{
 			if (Wert)
 				speicher[IF,channel,21] = 1;
@@ -921,18 +806,15 @@ namespace DMC2_Control
 				speicher[IF,channel,21] = 0;
 		}// ende dpp_Save
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool dpp_load(int IF,int channel,byte[,,] speicher)
 		{
-			bool back;
 			// Only bit 0 counts here, while the other flag loads compare the whole slot with the
 			// value they store.
-			back = ((speicher[IF,channel,21] & 0x01) == 1); 
-			return back;
+			return (speicher[IF,channel,21] & 0x01) == 1;
 		}	// ende DPP_Load	
 		#endregion
 		#region **** Stereo ****
-		void IF_stereo_save(int IF,int channel,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void IF_stereo_save(int IF,int channel,bool Wert,byte[,,] speicher)
 		{
 			if (Wert)
 				speicher[IF,channel,22] = 2;
@@ -940,51 +822,42 @@ namespace DMC2_Control
 				speicher[IF,channel,22] = 0;
 		}	// ende stereo_save
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool IF_stereo_load(int IF,int channel,byte[,,] speicher)
 		{
-			bool back;
-			back = (speicher[IF,channel,22]==2); 
-			return back;
+			return speicher[IF,channel,22]==2;
 		}// ende stereo_load
 		#endregion
 		#region **** MS ****
-		void IF_ms_save(int IF,int channel,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void IF_ms_save(int IF,int channel,bool Wert,byte[,,] speicher)
 		{
 			if (Wert)
 				speicher[IF,channel,23] = 4;
 			else
 				speicher[IF,channel,23] = 0;
 		}// ende ms_save
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool IF_ms_load(int IF,int channel,byte[,,] speicher)
 		{
-			bool back;
-			back = speicher[IF,channel,23] == 4; 
-			return back;
+			return speicher[IF,channel,23] == 4;
 		}	// ende ms_load	
 		#endregion
 		#region **** SRC ****
-		void src_save(int IF,int channel,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void src_save(int IF,int channel,bool Wert,byte[,,] speicher)
 		{
 			if (Wert == true)
 				speicher[IF,channel,24] = 8;
 			else
 				speicher[IF,channel,24] = 0;
 		}	// ende src_save
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool src_load(int IF,int channel,byte[,,] speicher)
 		{
-			bool back;
-			back = speicher[IF,channel,24] == 8; 
-			return back;
+			return speicher[IF,channel,24] == 8;
 		}	// ende src_load	
 		#endregion
 		#region **** Sampling ****
 		
 		// ****** Saves	****** //
 		
-		void sampling_save(int IF,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void sampling_save(int IF,bool Wert,byte[,,] speicher)
 		{
 			if (Wert == true)
 				speicher[IF,8,1] = 1;
@@ -1012,7 +885,7 @@ namespace DMC2_Control
 			speicher[IF,8,4] = (byte)(Wert << 5);
 		}	// ende analog_save
 		
-		void lock_save(int IF,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void lock_save(int IF,bool Wert,byte[,,] speicher)
 		{
 			if (Wert == true)
 				speicher[IF,8,5] = 1;
@@ -1020,7 +893,7 @@ namespace DMC2_Control
 				speicher[IF,8,5] = 0;
 		}	// ende lock_save
 		
-		void peak_save(int IF,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void peak_save(int IF,bool Wert,byte[,,] speicher)
 		{
 			if (Wert == true)
 				speicher[IF,8,6] = 2;
@@ -1028,7 +901,7 @@ namespace DMC2_Control
 				speicher[IF,8,6] = 0;
 		}	// ende peak_save
 		
-		void follow_save(int IF,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void follow_save(int IF,bool Wert,byte[,,] speicher)
 		{
 			if (Wert == true)
 				speicher[IF,8,7] = 4;
@@ -1040,7 +913,7 @@ namespace DMC2_Control
 		/// This one is inverted: true stores 0 and false stores 8. Because clockout_load reports
 		/// true for anything but 8, a zeroed store reads as clock out on.
 		/// </summary>
-		void clockout_save(int IF,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void clockout_save(int IF,bool Wert,byte[,,] speicher)
 		{
 			if (Wert == true)
 				speicher[IF,8,8] = 0;
@@ -1048,7 +921,7 @@ namespace DMC2_Control
 				speicher[IF,8,8] = 8;
 		}	// ende clockout_save
 		
-		void delay_save(int IF,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void delay_save(int IF,bool Wert,byte[,,] speicher)
 		{
 			if (Wert == true)
 				speicher[IF,8,9] = 32;
@@ -1056,7 +929,7 @@ namespace DMC2_Control
 				speicher[IF,8,9] = 0;
 		}	// ende delay_save
 		
-		void devauto_save(int IF,[MarshalAs(UnmanagedType.U1)] bool Wert,byte[,,] speicher)
+		void devauto_save(int IF,bool Wert,byte[,,] speicher)
 		{
 			if (Wert == true)
 				speicher[IF,8,10] = 64;
@@ -1066,84 +939,54 @@ namespace DMC2_Control
 		
 		// ****** LOADS 		****** //
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool sampling_load(int IF,byte[,,] speicher)
 		{
-			bool back;
-			back = speicher[IF,8,1] == 1; 
-			return back;
+			return speicher[IF,8,1] == 1;
 		}	// ende sampling_load	
 		
 		byte clockrange_load(int IF,byte[,,] speicher)
 		{
-			byte back;
-			back = (byte)(speicher[IF,8,2] >> 1);
-			return back;
+			return (byte)(speicher[IF,8,2] >> 1);
 		}	// ende clockrange_load	
 		
 		byte clockselect_load(int IF,byte[,,] speicher)
 		{
-			byte back;
-			back = (byte)(speicher[IF,8,3] >> 3);
-			return back;
+			return (byte)(speicher[IF,8,3] >> 3);
 		}	// ende clockselect_load	
 			
 		byte analog_load(int IF,byte[,,] speicher)
 		{
-			byte back;
-			back = (byte)(speicher[IF,8,4] >> 5);
-			return back;
+			return (byte)(speicher[IF,8,4] >> 5);
 		}	// ende analog_load	
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool lock_load(int IF,byte[,,] speicher)
 		{
-			bool back;
-			back = speicher[IF,8,5] == 1; 
-			return back;
+			return speicher[IF,8,5] == 1;
 		}	// ende lock_load	
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool peak_load(int IF,byte[,,] speicher)
 		{
-			bool back;
-			back = speicher[IF,8,6] == 2; 
-			return back;
+			return speicher[IF,8,6] == 2;
 		}	// ende peak_load	
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool follow_load(int IF,byte[,,] speicher)
 		{
-			bool back;
-			back = speicher[IF,8,7] == 4; 
-			return back;
+			return speicher[IF,8,7] == 4;
 		}	// ende follow_load	
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool clockout_load(int IF,byte[,,] speicher)
 		{
-			bool back;
-			if (speicher[IF,8,8] != 8) 
-				back = true;
-			else
-				back = false;
-			return back;
+			return speicher[IF,8,8] != 8;
 		}	// ende clockout_load	
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool delay_load(int IF,byte[,,] speicher)
 		{
-			bool back;
-			back = speicher[IF,8,9] == 32; 
-			return back;
+			return speicher[IF,8,9] == 32;
 		}	// ende delay_load	
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		bool devauto_load(int IF,byte[,,] speicher)
 		{
-			bool back;
-			back = speicher[IF,8,10] == 64; 
-			return back;
+			return speicher[IF,8,10] == 64;
 		}	// ende devauto_load	
 		
 		#endregion
