@@ -1,8 +1,6 @@
 using System;
-using System.IO.Ports;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace DMC2_Control
 {
@@ -112,10 +110,8 @@ namespace DMC2_Control
 			}
 		
 			
-			bool src_online;
-
 //Einlesen der Felder
-			src_online = lock_load(IF, speicher); cb_keylock.Checked = src_online;
+			cb_keylock.Checked = lock_load(IF, speicher);
 			byte ID_buffer;
 			// eingestellte Device_ID und Bank_ID einlesen
 			ID_buffer = speicher[IF, 8, 0];
@@ -133,12 +129,10 @@ namespace DMC2_Control
 			bool lokstatus;
 			
 			//IF1
-			lokstatus = dpp_load(IF, 0, speicher);
 			// DPP, SRC, stereo and M/S are loaded before the lock check. They update even when the
 			// group box ends up disabled and the rest of the channel is skipped.
-			cB_dpp_1.Checked = lokstatus;
-			lokstatus = src_load(IF, 0, speicher);
-			cB_src_1.Checked = lokstatus;
+			cB_dpp_1.Checked = dpp_load(IF, 0, speicher);
+			cB_src_1.Checked = src_load(IF, 0, speicher);
 			lokstatus = IF_stereo_load(IF, 0, speicher);
 			cB_stereo_1.Checked = lokstatus;
 			// A stereo flag on the odd channel takes over the even one. Channel 2's panels and its
@@ -216,8 +210,7 @@ namespace DMC2_Control
 				res_1 = false;
 				groupBox2.Enabled = true;
 			//Gain
-				byte Gain = gain_load(IF, 0, speicher);
-				gain_1.Value = (decimal)Gain;
+				gain_1.Value = gain_load(IF, 0, speicher);
 			 
 				// Byte 3 of the channel's mic_speicher entry gates features bit by bit: 0x80
 				// attenuator, 0x40 pattern, 0x20 low cut, 0x08 limiter, 0x04 M/S option, 0x02
@@ -231,8 +224,8 @@ namespace DMC2_Control
 					byte pattern = pattern_load(IF, 0, speicher);
 					// A stored pattern of 0 is shown as 1, so neither pattern_1 nor tb_pattern_1
 					// ever holds 0.
-					if (pattern == 0) { pattern = 1; };
-				 	pattern_1.Value = (int)pattern;
+					if (pattern == 0) { pattern = 1; }
+				 	pattern_1.Value = pattern;
 	                tb_pattern_1.Text = System.Convert.ToString(pattern);
 				}
 				else panel9.Enabled = false;
@@ -241,8 +234,7 @@ namespace DMC2_Control
 				{
 					Mute_Stat_1.Enabled = true;
 					mute_stat1.Enabled = true;
-					lokstatus = mute_load(IF, 0, speicher);
-					Mute_Stat_1.Checked = lokstatus;
+					Mute_Stat_1.Checked = mute_load(IF, 0, speicher);
 				}
 				else { Mute_Stat_1.Enabled = false; mute_stat1.Enabled = false; }	
 				
@@ -250,8 +242,7 @@ namespace DMC2_Control
 				{
 					cB_phase_1.Enabled = true;
 					label32.Enabled = true;
-					lokstatus = polarity_load(IF, 0, speicher);
-					cB_phase_1.Checked = lokstatus;
+					cB_phase_1.Checked = polarity_load(IF, 0, speicher);
 				} 
 				else { cB_phase_1.Enabled = false; label32.Enabled = false; }	
 				
@@ -288,8 +279,7 @@ namespace DMC2_Control
 				{
 					label30.Enabled = true;
 					cB_msopt_1.Enabled = true;
-					lokstatus = msxy_load(IF, 0, speicher);
-					cB_msopt_1.Checked = lokstatus;
+					cB_msopt_1.Checked = msxy_load(IF, 0, speicher);
 				} 
 				else { label30.Enabled = false; cB_msopt_1.Enabled = false; }	
 				
@@ -307,8 +297,7 @@ namespace DMC2_Control
 				{
 					cB_mono_1.Enabled = true;
 					label31.Enabled = true;
-					lokstatus = stereosignaltype_load(IF, 0, speicher);
-					cB_mono_1.Checked = lokstatus;
+					cB_mono_1.Checked = stereosignaltype_load(IF, 0, speicher);
 				} 
 				else { cB_mono_1.Enabled = false; label31.Enabled = false; }	
 
@@ -326,8 +315,7 @@ namespace DMC2_Control
 					comp_edit_1.Enabled = true;
 					label22.Enabled = true;
 					label23.Enabled = true;
-					lokstatus = compenable_load(IF, 0, speicher);
-					comp_1.Checked = lokstatus;
+					comp_1.Checked = compenable_load(IF, 0, speicher);
 				} 
 				else { comp_1.Enabled = false; comp_edit_1.Enabled = false; label22.Enabled = false; label23.Enabled = false; }	
 				
@@ -335,13 +323,9 @@ namespace DMC2_Control
 				{
 					limit_1.Enabled = true;
 					label24.Enabled = true;
-					int lvalue;
 					// Any non-zero limiter value shows as checked, so a stored 2 checks the box
 					// just as 1 does.
-					if (lim_load(IF, 0, speicher) == 0) lvalue = 0;  //Limit
-						else lvalue = 1;
-					lokstatus = (lvalue != 0);
-					limit_1.Checked = lokstatus;
+					limit_1.Checked = lim_load(IF, 0, speicher) != 0; //Limit
 				} 
 				else { limit_1.Enabled = false; label24.Enabled = false; }
 				
@@ -356,11 +340,8 @@ namespace DMC2_Control
 					// The heading is grayed through ForeColor rather than Enabled, so both
 					// branches must set the colour.
 					label25.ForeColor = Color.Black;
-					bool l1value;
-					l1value = light1_load(IF, 0, speicher); //Lightsignal
-					light1_1.Checked = l1value;
-					lokstatus = light2_load(IF, 0, speicher);
-					light2_1.Checked = lokstatus;
+					light1_1.Checked = light1_load(IF, 0, speicher); //Lightsignal
+					light2_1.Checked = light2_load(IF, 0, speicher);
 				} 
 				else 
 				{
@@ -376,11 +357,9 @@ namespace DMC2_Control
 
 	//KANAL2
 			
-			lokstatus = dpp_load(IF, 1, speicher);
 			// Channel 2 has no stereo or M/S flag of its own. Those come from channel 1 above.
-			cb_dpp_2.Checked = lokstatus;
-			lokstatus = src_load(IF, 1, speicher);
-			cb_src_2.Checked = lokstatus;
+			cb_dpp_2.Checked = dpp_load(IF, 1, speicher);
+			cb_src_2.Checked = src_load(IF, 1, speicher);
 			if ((lock_status(1) == false) && (online_temp == true))
 			{
 				if (res_2 == false)
@@ -408,8 +387,7 @@ namespace DMC2_Control
 				groupBox4.Enabled = true;
 
 			//Gain
-				byte Gain = gain_load(IF, 1, speicher);
-				gain_2.Value = (decimal)Gain;
+				gain_2.Value = gain_load(IF, 1, speicher);
 				// Detail controls load only when channel 1 is not a stereo pair. The gain above is
 				// loaded either way. With st1 true they keep the disabled state set in the channel
 				// 1 block.
@@ -419,8 +397,8 @@ namespace DMC2_Control
 					{
 						panel19.Enabled = true;
 						byte pattern = pattern_load(IF, 1, speicher);
-						if (pattern == 0) { pattern = 1; };
-						pattern_2.Value = (int)pattern;
+						if (pattern == 0) { pattern = 1; }
+						pattern_2.Value = pattern;
 						tb_pattern_2.Text = System.Convert.ToString(pattern);
 					}
 					else panel19.Enabled = false;
@@ -429,9 +407,7 @@ namespace DMC2_Control
 					{
 						cb_mute_2.Enabled = true;
 						label60.Enabled = true;
-						bool berror;
-						berror = mute_load(IF, 1, speicher);
-						cb_mute_2.Checked = berror;
+						cb_mute_2.Checked = mute_load(IF, 1, speicher);
 					} 
 					else { cb_mute_2.Enabled = false; label60.Enabled = false; }	
 					
@@ -439,9 +415,7 @@ namespace DMC2_Control
 					{
 						cb_phase_2.Enabled = true;
 						label59.Enabled = true;
-						bool berror;
-						berror = polarity_load(IF, 1, speicher);
-						cb_phase_2.Checked = berror;
+						cb_phase_2.Checked = polarity_load(IF, 1, speicher);
 					} 
 					else { cb_phase_2.Enabled = false; label59.Enabled = false; }	
 					
@@ -461,9 +435,7 @@ namespace DMC2_Control
 					if (((mic_speicher[IF, 1, 0, 3] & 0x20) != 0) || (ignore_lock[1] == true))
 					{
 						panel24.Enabled = true;
-						byte lc;
-						lc = locut_load(IF, 1, speicher); //Locut
-						switch(lc)
+						switch(locut_load(IF, 1, speicher)) //Locut
 						{
 							case 0 : lc_0_2.Checked = true; break;
 							case 1:	 lc_40_2.Checked = true; break;
@@ -477,9 +449,7 @@ namespace DMC2_Control
 					{
 						label63.Enabled = true;
 						cb_msopt_2.Enabled = true;
-						bool berror;
-						berror = msxy_load(IF, 1, speicher);
-						cb_msopt_2.Checked = berror;
+						cb_msopt_2.Checked = msxy_load(IF, 1, speicher);
 					} 
 					else { label63.Enabled = false; cb_msopt_2.Enabled = false; }	
 					
@@ -495,9 +465,7 @@ namespace DMC2_Control
 					{
 						cb_mono_2.Enabled = true;
 						label62.Enabled = true;
-						bool berror;
-						berror = stereosignaltype_load(IF, 1, speicher);
-						cb_mono_2.Checked = berror;
+						cb_mono_2.Checked = stereosignaltype_load(IF, 1, speicher);
 					} 
 					else { cb_mono_2.Enabled = false; label62.Enabled = false; }	
 
@@ -513,9 +481,7 @@ namespace DMC2_Control
 						comp_edit_2.Enabled = true;
 						label70.Enabled = true;
 						label72.Enabled = true;
-						bool berror;
-						berror = compenable_load(IF, 1, speicher);
-						comp_2.Checked = berror;
+						comp_2.Checked = compenable_load(IF, 1, speicher);
 					} 
 					else { comp_2.Enabled = false; comp_edit_2.Enabled = false; label70.Enabled = false; label72.Enabled = false; }	
 					
@@ -523,11 +489,7 @@ namespace DMC2_Control
 					{
 						lim_2.Enabled = true;
 						label71.Enabled = true;
-						int lvalue;
-						if (lim_load(IF, 1, speicher) == 0) lvalue = 0;  //Limit
-							else lvalue = 1;
-						bool lerror = (lvalue != 0);						
-						lim_2.Checked = lerror;
+						lim_2.Checked = lim_load(IF, 1, speicher) != 0; //Limit
 					} 
 					else { lim_2.Enabled = false; label71.Enabled = false; }
 					
@@ -540,12 +502,8 @@ namespace DMC2_Control
 						label67.Enabled = true;
 						label68.Enabled = true;
 						label69.ForeColor = Color.Black;
-						bool l1value;
-						l1value = light1_load(IF, 1, speicher); //Lightsignal
-						light1_2.Checked = l1value;
-						bool berror;
-						berror = light2_load(IF, 1, speicher);
-						light2_2.Checked = berror;
+						light1_2.Checked = light1_load(IF, 1, speicher); //Lightsignal
+						light2_2.Checked = light2_load(IF, 1, speicher);
 					} 
 					else 
 					{
@@ -562,8 +520,8 @@ namespace DMC2_Control
 
 //KANAL3
 
-			lokstatus = dpp_load(IF, 2, speicher); cb_dpp_3.Checked = lokstatus;
-			lokstatus = src_load(IF, 2, speicher); cb_src_3.Checked = lokstatus;
+			cb_dpp_3.Checked = dpp_load(IF, 2, speicher);
+			cb_src_3.Checked = src_load(IF, 2, speicher);
 			lokstatus = IF_stereo_load(IF, 2, speicher);
 			cb_stereo_3.Checked = lokstatus;
 			// Same pairing as channels 1 and 2. A stereo channel 3 disables channel 4's panels and
@@ -626,15 +584,14 @@ namespace DMC2_Control
 				res_3 = false;
 				gb_mic3.Enabled = true;
 			//Gain
-				byte Gain = gain_load(IF, 2, speicher);
-				gain_3.Value = (decimal)Gain;
+				gain_3.Value = gain_load(IF, 2, speicher);
 				
 				if (((mic_speicher[IF, 2, 0, 3] & 0x40) != 0) || (ignore_lock[2] == true))
 				{
 					pn_pattern_3.Enabled = true;
 					byte pattern = pattern_load(IF, 2, speicher);
-					if (pattern == 0) { pattern = 1; };
-					pattern_3.Value = (int)pattern;
+					if (pattern == 0) { pattern = 1; }
+					pattern_3.Value = pattern;
 					tb_pattern_3.Text = System.Convert.ToString(pattern);
 				}
 				else pn_pattern_3.Enabled = false;
@@ -643,9 +600,7 @@ namespace DMC2_Control
 				{
 					cb_mute_3.Enabled = true;
 					label112.Enabled = true;
-					bool berror;
-					berror = mute_load(IF, 2, speicher);
-					cb_mute_3.Checked = berror;
+					cb_mute_3.Checked = mute_load(IF, 2, speicher);
 				} 
 				else { cb_mute_3.Enabled = false; label112.Enabled = false; }	
 				
@@ -653,9 +608,7 @@ namespace DMC2_Control
 				{
 					cb_phase_3.Enabled = true;
 					label111.Enabled = true;
-					bool berror;
-					berror = polarity_load(IF, 2, speicher);
-					cb_phase_3.Checked = berror;
+					cb_phase_3.Checked = polarity_load(IF, 2, speicher);
 				} 
 				else { cb_phase_3.Enabled = false; label111.Enabled = false; }	
 				
@@ -688,9 +641,7 @@ namespace DMC2_Control
 				{
 					label115.Enabled = true;
 					cb_msopt_3.Enabled = true;
-					bool berror;
-					berror = msxy_load(IF, 2, speicher);
-					cb_msopt_3.Checked = berror;
+					cb_msopt_3.Checked = msxy_load(IF, 2, speicher);
 				} 
 				else { label115.Enabled = false; cb_msopt_3.Enabled = false; }	
 				
@@ -706,9 +657,7 @@ namespace DMC2_Control
 				{
 					cb_mono_3.Enabled = true;
 					label114.Enabled = true;
-					bool berror;
-					berror = stereosignaltype_load(IF, 2, speicher);
-					cb_mono_3.Checked = berror;
+					cb_mono_3.Checked = stereosignaltype_load(IF, 2, speicher);
 				} 
 				else { cb_mono_3.Enabled = false; label114.Enabled = false; }	
 
@@ -724,9 +673,7 @@ namespace DMC2_Control
 					comp_edit_3.Enabled = true;
 					label121.Enabled = true;
 					label123.Enabled = true;
-					bool berror;
-					berror = compenable_load(IF, 2, speicher);
-					comp_3.Checked = berror;
+					comp_3.Checked = compenable_load(IF, 2, speicher);
 				} 
 				else { comp_3.Enabled = false; comp_edit_3.Enabled = false; label121.Enabled = false; label123.Enabled = false; }	
 				
@@ -734,11 +681,7 @@ namespace DMC2_Control
 				{
 					lim_3.Enabled = true;
 					label122.Enabled = true;
-					int lvalue;
-					if (lim_load(IF, 2, speicher) == 0) lvalue = 0;  //Limit
-						else lvalue = 1;
-					bool lerror = (lvalue != 0);						
-					lim_3.Checked = lerror;
+					lim_3.Checked = lim_load(IF, 2, speicher) != 0; //Limit
 				} 
 				else { lim_3.Enabled = false; label122.Enabled = false; }
 				
@@ -751,12 +694,8 @@ namespace DMC2_Control
 					label118.Enabled = true;
 					label119.Enabled = true;
 					label120.ForeColor = Color.Black;
-					bool l1value;
-					l1value = light1_load(IF, 2, speicher); //Lightsignal
-					light1_3.Checked = l1value;
-					bool berror;
-					berror = light2_load(IF, 2, speicher);
-					light2_3.Checked = berror;
+					light1_3.Checked = light1_load(IF, 2, speicher); //Lightsignal
+					light2_3.Checked = light2_load(IF, 2, speicher);
 				} 
 				else 
 				{
@@ -772,10 +711,8 @@ namespace DMC2_Control
 		
 //KANAL4
 
-			lokstatus = dpp_load(IF, 3, speicher); 
-			cb_dpp_4.Checked = lokstatus;
-			lokstatus = src_load(IF, 3, speicher);
-			cb_src_4.Checked = lokstatus;
+			cb_dpp_4.Checked = dpp_load(IF, 3, speicher);
+			cb_src_4.Checked = src_load(IF, 3, speicher);
 			if ((lock_status(3) == false) && (online_temp == true))
 			{
 				if (res_4 == false)
@@ -801,8 +738,7 @@ namespace DMC2_Control
 				res_4 = false;
 				gb_mic4.Enabled = true;
 			//Gain
-				byte Gain = gain_load(IF, 3, speicher);
-				gain_4.Value = (decimal)Gain;
+				gain_4.Value = gain_load(IF, 3, speicher);
 				// Channel 4's detail controls load only when channel 3 is not a stereo pair. The
 				// gain is loaded either way.
 				if (st3 == false)
@@ -811,8 +747,8 @@ namespace DMC2_Control
 					{
 						pn_pattern_4.Enabled = true;
 						byte pattern = pattern_load(IF, 3, speicher);
-						if (pattern == 0) { pattern = 1; };
-						pattern_4.Value = (int)pattern;
+						if (pattern == 0) { pattern = 1; }
+						pattern_4.Value = pattern;
 						tb_pattern_4.Text = System.Convert.ToString(pattern);
 					}
 					else pn_pattern_4.Enabled = false;
@@ -821,9 +757,7 @@ namespace DMC2_Control
 					{
 						cb_mute_4.Enabled = true;
 						label162.Enabled = true;
-						bool berror;
-						berror = mute_load(IF, 3, speicher);
-						cb_mute_4.Checked = berror;
+						cb_mute_4.Checked = mute_load(IF, 3, speicher);
 					} 
 					else { cb_mute_4.Enabled = false; label162.Enabled = false; }	
 					
@@ -831,9 +765,7 @@ namespace DMC2_Control
 					{
 						cb_phase_4.Enabled = true;
 						label161.Enabled = true;
-						bool berror;
-						berror = polarity_load(IF, 3, speicher);
-						cb_phase_4.Checked = berror;
+						cb_phase_4.Checked = polarity_load(IF, 3, speicher);
 					} 
 					else { cb_phase_4.Enabled = false; label161.Enabled = false; }	
 					
@@ -866,9 +798,7 @@ namespace DMC2_Control
 					{
 						label165.Enabled = true;
 						cb_msopt_4.Enabled = true;
-						bool berror;
-						berror = msxy_load(IF, 3, speicher);
-						cb_msopt_4.Checked = berror;
+						cb_msopt_4.Checked = msxy_load(IF, 3, speicher);
 					} 
 					else { label165.Enabled = false; cb_msopt_4.Enabled = false; }	
 					
@@ -884,9 +814,7 @@ namespace DMC2_Control
 					{
 						cb_mono_4.Enabled = true;
 						label164.Enabled = true;
-						bool berror;
-						berror = stereosignaltype_load(IF, 3, speicher);
-						cb_mono_4.Checked = berror;
+						cb_mono_4.Checked = stereosignaltype_load(IF, 3, speicher);
 					} 
 					else { cb_mono_4.Enabled = false; label164.Enabled = false; }	
 
@@ -902,9 +830,7 @@ namespace DMC2_Control
 						comp_edit_4.Enabled = true;
 						label171.Enabled = true;
 						label173.Enabled = true;
-						bool berror;
-						berror = compenable_load(IF, 3, speicher);
-						comp_4.Checked = berror;
+						comp_4.Checked = compenable_load(IF, 3, speicher);
 					} 
 					else { comp_4.Enabled = false; comp_edit_4.Enabled = false; label171.Enabled = false; label173.Enabled = false; }	
 					
@@ -912,11 +838,7 @@ namespace DMC2_Control
 					{
 						lim_4.Enabled = true;
 						label172.Enabled = true;
-						int lvalue;
-						if (lim_load(IF, 3, speicher) == 0) lvalue = 0;  //Limit
-							else lvalue = 1;
-						bool lerror = (lvalue != 0);						
-						lim_4.Checked = lerror;
+						lim_4.Checked = lim_load(IF, 3, speicher) != 0; //Limit
 					} 
 					else { lim_4.Enabled = false; label172.Enabled = false; }
 					
@@ -929,12 +851,8 @@ namespace DMC2_Control
 						label168.Enabled = true;
 						label169.Enabled = true;
 						label170.ForeColor = Color.Black;
-						bool l1value;
-						l1value = light1_load(IF, 3, speicher); //Lightsignal
-						light1_4.Checked = l1value;
-						bool berror;
-						berror = light2_load(IF, 3, speicher);
-						light2_4.Checked = berror;
+						light1_4.Checked = light1_load(IF, 3, speicher); //Lightsignal
+						light2_4.Checked = light2_load(IF, 3, speicher);
 					} 
 					else 
 					{
@@ -951,10 +869,8 @@ namespace DMC2_Control
 
 	//KANAL5
 
-			lokstatus = dpp_load(IF, 4, speicher); 
-			cb_dpp_5.Checked = lokstatus;
-			lokstatus = src_load(IF, 4, speicher);
-			cb_src_5.Checked = lokstatus;
+			cb_dpp_5.Checked = dpp_load(IF, 4, speicher);
+			cb_src_5.Checked = src_load(IF, 4, speicher);
 			lokstatus = IF_stereo_load(IF, 4, speicher);
 			cb_stereo_5.Checked = lokstatus;
 			// A stereo channel 5 disables channel 6's panels and sets st5 for the channel 6 block.
@@ -1016,14 +932,13 @@ namespace DMC2_Control
 				res_5 = false;
 				gb_mic5.Enabled = true;
 			//Gain
-				byte Gain = gain_load(IF, 4, speicher);
-				gain_5.Value = (decimal)Gain;
+				gain_5.Value = gain_load(IF, 4, speicher);
 				if (((mic_speicher[IF, 4, 0, 3] & 0x40) != 0) || (ignore_lock[4] == true))
 				{
 					pn_pattern_5.Enabled = true;
 					byte pattern = pattern_load(IF, 4, speicher);
-					if (pattern == 0) { pattern = 1; };
-					pattern_5.Value = (int)pattern;
+					if (pattern == 0) { pattern = 1; }
+					pattern_5.Value = pattern;
 					tb_pattern_5.Text = System.Convert.ToString(pattern);
 				}
 				else pn_pattern_5.Enabled = false;
@@ -1032,9 +947,7 @@ namespace DMC2_Control
 				{
 					cb_mute_5.Enabled = true;
 					label212.Enabled = true;
-					bool berror;
-					berror = mute_load(IF, 4, speicher);
-					cb_mute_5.Checked = berror;
+					cb_mute_5.Checked = mute_load(IF, 4, speicher);
 				} 
 				else { cb_mute_5.Enabled = false; label212.Enabled = false; }	
 				
@@ -1042,9 +955,7 @@ namespace DMC2_Control
 				{
 					cb_phase_5.Enabled = true;
 					label211.Enabled = true;
-					bool berror;
-					berror = polarity_load(IF, 4, speicher);
-					cb_phase_5.Checked = berror;
+					cb_phase_5.Checked = polarity_load(IF, 4, speicher);
 				} 
 				else { cb_phase_5.Enabled = false; label211.Enabled = false; }	
 				
@@ -1077,9 +988,7 @@ namespace DMC2_Control
 				{
 					label215.Enabled = true;
 					cb_msopt_5.Enabled = true;
-					bool berror;
-					berror = msxy_load(IF, 4, speicher);
-					cb_msopt_5.Checked = berror;
+					cb_msopt_5.Checked = msxy_load(IF, 4, speicher);
 				} 
 				else { label215.Enabled = false; cb_msopt_5.Enabled = false; }	
 				
@@ -1095,9 +1004,7 @@ namespace DMC2_Control
 				{
 					cb_mono_5.Enabled = true;
 					label214.Enabled = true;
-					bool berror;
-					berror = stereosignaltype_load(IF, 4, speicher);
-					cb_mono_5.Checked = berror;
+					cb_mono_5.Checked = stereosignaltype_load(IF, 4, speicher);
 				} 
 				else { cb_mono_5.Enabled = false; label214.Enabled = false; }	
 
@@ -1113,9 +1020,7 @@ namespace DMC2_Control
 					comp_edit_5.Enabled = true;
 					label221.Enabled = true;
 					label223.Enabled = true;
-					bool berror;
-					berror = compenable_load(IF, 4, speicher);
-					comp_5.Checked = berror;
+					comp_5.Checked = compenable_load(IF, 4, speicher);
 				} 
 				else { comp_5.Enabled = false; comp_edit_5.Enabled = false; label221.Enabled = false; label223.Enabled = false; }	
 				
@@ -1123,11 +1028,7 @@ namespace DMC2_Control
 				{
 					lim_5.Enabled = true;
 					label222.Enabled = true;
-					int lvalue;
-					if (lim_load(IF, 4, speicher) == 0) lvalue = 0;  //Limit
-						else lvalue = 1;
-					bool lerror = (lvalue != 0);						
-					lim_5.Checked = lerror;
+					lim_5.Checked = lim_load(IF, 4, speicher) != 0; //Limit
 				} 
 				else { lim_5.Enabled = false; label222.Enabled = false; }
 				if (((mic_speicher[IF, 4, 0, 4] & 0x08) != 0) || (ignore_lock[4] == true))
@@ -1139,12 +1040,8 @@ namespace DMC2_Control
 					label218.Enabled = true;
 					label219.Enabled = true;
 					label220.ForeColor = Color.Black;
-					bool l1value;
-					l1value = light1_load(IF, 4, speicher); //Lightsignal
-					light1_5.Checked = l1value;
-					bool berror;
-					berror = light2_load(IF, 4, speicher);
-					light2_5.Checked = berror;
+					light1_5.Checked = light1_load(IF, 4, speicher); //Lightsignal
+					light2_5.Checked = light2_load(IF, 4, speicher);
 				} 
 				else 
 				{
@@ -1160,10 +1057,8 @@ namespace DMC2_Control
 		
 //KANAL6
 
-			lokstatus = dpp_load(IF, 5, speicher); 
-			cb_dpp_6.Checked = lokstatus;
-			lokstatus = src_load(IF, 5, speicher);
-			cb_src_6.Checked = lokstatus;
+			cb_dpp_6.Checked = dpp_load(IF, 5, speicher);
+			cb_src_6.Checked = src_load(IF, 5, speicher);
 			if ((lock_status(5) == false) && (online_temp == true))
 			{
 				if (res_6 == false)
@@ -1189,8 +1084,7 @@ namespace DMC2_Control
 				res_6 = false;
 				gb_mic6.Enabled = true;
 			//Gain
-				byte Gain = gain_load(IF, 5, speicher);
-				gain_6.Value = (decimal)Gain;
+				gain_6.Value = gain_load(IF, 5, speicher);
 				// Channel 6's detail controls load only when channel 5 is not a stereo pair. The
 				// gain is loaded either way.
 				if (st5 == false)
@@ -1199,8 +1093,8 @@ namespace DMC2_Control
 					{
 						pn_pattern_6.Enabled = true;
 						byte pattern = pattern_load(IF, 5, speicher);
-						if (pattern == 0) { pattern = 1; };
-						pattern_6.Value = (int)pattern;
+						if (pattern == 0) { pattern = 1; }
+						pattern_6.Value = pattern;
 						tb_pattern_6.Text = System.Convert.ToString(pattern);
 					}
 					else pn_pattern_6.Enabled = false;
@@ -1209,9 +1103,7 @@ namespace DMC2_Control
 					{
 						cb_mute_6.Enabled = true;
 						label263.Enabled = true;
-						bool berror;
-						berror = mute_load(IF, 5, speicher);
-						cb_mute_6.Checked = berror;
+						cb_mute_6.Checked = mute_load(IF, 5, speicher);
 					} 
 					else { cb_mute_6.Enabled = false; label263.Enabled = false; }	
 					
@@ -1219,9 +1111,7 @@ namespace DMC2_Control
 					{
 						cb_phase_6.Enabled = true;
 						label262.Enabled = true;
-						bool berror;
-						berror = polarity_load(IF, 5, speicher);
-						cb_phase_6.Checked = berror;
+						cb_phase_6.Checked = polarity_load(IF, 5, speicher);
 					} 
 					else { cb_phase_6.Enabled = false; label262.Enabled = false; }	
 					
@@ -1254,9 +1144,7 @@ namespace DMC2_Control
 					{
 						label266.Enabled = true;
 						cb_msopt_6.Enabled = true;
-						bool berror;
-						berror = msxy_load(IF, 5, speicher);
-						cb_msopt_6.Checked = berror;
+						cb_msopt_6.Checked = msxy_load(IF, 5, speicher);
 					} 
 					else { label266.Enabled = false; cb_msopt_6.Enabled = false; }	
 					
@@ -1272,9 +1160,7 @@ namespace DMC2_Control
 					{
 						cb_mono_6.Enabled = true;
 						label265.Enabled = true;
-						bool berror;
-						berror = stereosignaltype_load(IF, 5, speicher);
-						cb_mono_6.Checked = berror;
+						cb_mono_6.Checked = stereosignaltype_load(IF, 5, speicher);
 					} 
 					else { cb_mono_6.Enabled = false; label265.Enabled = false; }	
 
@@ -1290,9 +1176,7 @@ namespace DMC2_Control
 						comp_edit_6.Enabled = true;
 						label272.Enabled = true;
 						label274.Enabled = true;
-						bool berror;
-						berror = compenable_load(IF, 5, speicher);
-						comp_6.Checked = berror;
+						comp_6.Checked = compenable_load(IF, 5, speicher);
 					} 
 					else { comp_6.Enabled = false; comp_edit_6.Enabled = false; label274.Enabled = false; label272.Enabled = false; }	
 					
@@ -1300,11 +1184,7 @@ namespace DMC2_Control
 					{
 						lim_6.Enabled = true;
 						label273.Enabled = true;
-						int lvalue;
-						if (lim_load(IF, 5, speicher) == 0) lvalue = 0;  //Limit
-							else lvalue = 1;
-						bool lerror = (lvalue != 0);						
-						lim_6.Checked = lerror;
+						lim_6.Checked = lim_load(IF, 5, speicher) != 0; //Limit
 					} 
 					else { lim_6.Enabled = false; label273.Enabled = false; }
 					
@@ -1317,12 +1197,8 @@ namespace DMC2_Control
 						label270.Enabled = true;
 						label268.Enabled = true;
 						label271.ForeColor = Color.Black;
-						bool l1value;
-						l1value = light1_load(IF, 5, speicher); //Lightsignal
-						light1_6.Checked = l1value;
-						bool berror;
-						berror = light2_load(IF, 5, speicher);
-						light2_6.Checked = berror;
+						light1_6.Checked = light1_load(IF, 5, speicher); //Lightsignal
+						light2_6.Checked = light2_load(IF, 5, speicher);
 					} 
 					else 
 					{
@@ -1339,10 +1215,8 @@ namespace DMC2_Control
 
 	//KANAL7
 
-			lokstatus = dpp_load(IF, 6, speicher); 
-			cb_dpp_7.Checked = lokstatus;
-			lokstatus = src_load(IF, 6, speicher);
-			cb_src_7.Checked = lokstatus;
+			cb_dpp_7.Checked = dpp_load(IF, 6, speicher);
+			cb_src_7.Checked = src_load(IF, 6, speicher);
 			lokstatus = IF_stereo_load(IF, 6, speicher);
 			cb_stereo_7.Checked = lokstatus;
 			// A stereo channel 7 disables channel 8's panels and sets st7 for the channel 8 block.
@@ -1404,14 +1278,13 @@ namespace DMC2_Control
 				res_7 = false;
 				gb_mic7.Enabled = true;
 			//Gain
-				byte Gain = gain_load(IF, 6, speicher);
-				gain_7.Value = (decimal)Gain;
+				gain_7.Value = gain_load(IF, 6, speicher);
 				if (((mic_speicher[IF, 6, 0, 3] & 0x40) != 0) || (ignore_lock[6] == true))
 				{
 					pn_pattern_7.Enabled = true;
 					byte pattern = pattern_load(IF, 6, speicher);
-					if (pattern == 0) { pattern = 1; };
-					pattern_7.Value = (int)pattern;
+					if (pattern == 0) { pattern = 1; }
+					pattern_7.Value = pattern;
 					tb_pattern_7.Text = System.Convert.ToString(pattern);
 				}
 				else pn_pattern_7.Enabled = false;
@@ -1420,9 +1293,7 @@ namespace DMC2_Control
 				{
 					cb_mute_7.Enabled = true;
 					label313.Enabled = true;
-					bool berror;
-					berror = mute_load(IF, 6, speicher);
-					cb_mute_7.Checked = berror;
+					cb_mute_7.Checked = mute_load(IF, 6, speicher);
 				} 
 				else { cb_mute_7.Enabled = false; label313.Enabled = false; }	
 				
@@ -1430,9 +1301,7 @@ namespace DMC2_Control
 				{
 					cb_phase_7.Enabled = true;
 					label312.Enabled = true;
-					bool berror;
-					berror = polarity_load(IF, 6, speicher);
-					cb_phase_7.Checked = berror;
+					cb_phase_7.Checked = polarity_load(IF, 6, speicher);
 				} 
 				else { cb_phase_7.Enabled = false; label312.Enabled = false; }	
 				
@@ -1465,9 +1334,7 @@ namespace DMC2_Control
 				{
 					label316.Enabled = true;
 					cb_msopt_7.Enabled = true;
-					bool berror;
-					berror = msxy_load(IF, 6, speicher);
-					cb_msopt_7.Checked = berror;
+					cb_msopt_7.Checked = msxy_load(IF, 6, speicher);
 				} 
 				else { label316.Enabled = false; cb_msopt_7.Enabled = false; }	
 				
@@ -1483,9 +1350,7 @@ namespace DMC2_Control
 				{
 					cb_mono_7.Enabled = true;
 					label315.Enabled = true;
-					bool berror;
-					berror = stereosignaltype_load(IF, 6, speicher);
-					cb_mono_7.Checked = berror;
+					cb_mono_7.Checked = stereosignaltype_load(IF, 6, speicher);
 				} 
 				else { cb_mono_7.Enabled = false; label315.Enabled = false; }	
 
@@ -1501,9 +1366,7 @@ namespace DMC2_Control
 					comp_edit_7.Enabled = true;
 					label322.Enabled = true;
 					label324.Enabled = true;
-					bool berror;
-					berror = compenable_load(IF, 6, speicher);
-					comp_7.Checked = berror;
+					comp_7.Checked = compenable_load(IF, 6, speicher);
 				} 
 				else { comp_7.Enabled = false; comp_edit_7.Enabled = false; label322.Enabled = false; label324.Enabled = false; }	
 				
@@ -1511,11 +1374,7 @@ namespace DMC2_Control
 				{
 					lim_7.Enabled = true;
 					label323.Enabled = true;
-					int lvalue;
-					if (lim_load(IF, 6, speicher) == 0) lvalue = 0;  //Limit
-						else lvalue = 1;
-					bool lerror = (lvalue != 0);						
-					lim_7.Checked = lerror;
+					lim_7.Checked = lim_load(IF, 6, speicher) != 0; //Limit
 				} 
 				else { lim_7.Enabled = false; label323.Enabled = false; }
 				
@@ -1528,12 +1387,8 @@ namespace DMC2_Control
 					label318.Enabled = true;
 					label319.Enabled = true;
 					label321.ForeColor = Color.Black;
-					bool l1value;
-					l1value = light1_load(IF, 6, speicher); //Lightsignal
-					light1_7.Checked = l1value;
-					bool berror;
-					berror = light2_load(IF, 6, speicher);
-					light2_7.Checked = berror;
+					light1_7.Checked = light1_load(IF, 6, speicher); //Lightsignal
+					light2_7.Checked = light2_load(IF, 6, speicher);
 				} 
 				else 
 				{
@@ -1549,10 +1404,8 @@ namespace DMC2_Control
 		
 //KANAL8
 
-			lokstatus = dpp_load(IF, 7, speicher);	
-			cb_dpp_8.Checked = lokstatus;
-			lokstatus = src_load(IF, 7, speicher);
-			cb_src_8.Checked = lokstatus;
+			cb_dpp_8.Checked = dpp_load(IF, 7, speicher);
+			cb_src_8.Checked = src_load(IF, 7, speicher);
 			if ((lock_status(7) == false) && (online_temp == true))
 			{
 				if (res_8 == false)
@@ -1578,8 +1431,7 @@ namespace DMC2_Control
 				res_8 = false;
 				gb_mic8.Enabled = true;
 			//Gain
-				byte Gain = gain_load(IF, 7, speicher);
-				gain_8.Value = (decimal)Gain;
+				gain_8.Value = gain_load(IF, 7, speicher);
 				// Channel 8's detail controls load only when channel 7 is not a stereo pair. The
 				// gain is loaded either way.
 				if (st7 == false)
@@ -1588,8 +1440,8 @@ namespace DMC2_Control
 					{
 						pn_pattern_8.Enabled = true;
 						byte pattern = pattern_load(IF, 7, speicher);
-						if (pattern == 0) { pattern = 1; };
-						pattern_8.Value = (int)pattern;
+						if (pattern == 0) { pattern = 1; }
+						pattern_8.Value = pattern;
 						tb_pattern_8.Text = System.Convert.ToString(pattern);
 					}
 					else pn_pattern_8.Enabled = false;
@@ -1598,9 +1450,7 @@ namespace DMC2_Control
 					{
 						cb_mute_8.Enabled = true;
 						label363.Enabled = true;
-						bool berror;
-						berror = mute_load(IF, 7, speicher);
-						cb_mute_8.Checked = berror;
+						cb_mute_8.Checked = mute_load(IF, 7, speicher);
 					} 
 					else { cb_mute_8.Enabled = false; label363.Enabled = false; }	
 					
@@ -1608,9 +1458,7 @@ namespace DMC2_Control
 					{
 						cb_phase_8.Enabled = true;
 						label362.Enabled = true;
-						bool berror;
-						berror = polarity_load(IF, 7, speicher);
-						cb_phase_8.Checked = berror;
+						cb_phase_8.Checked = polarity_load(IF, 7, speicher);
 					} 
 					else { cb_phase_8.Enabled = false; label362.Enabled = false; }	
 					
@@ -1643,9 +1491,7 @@ namespace DMC2_Control
 					{
 						label366.Enabled = true;
 						cb_msopt_8.Enabled = true;
-						bool berror;
-						berror = msxy_load(IF, 7, speicher);
-						cb_msopt_8.Checked = berror;
+						cb_msopt_8.Checked = msxy_load(IF, 7, speicher);
 					} 
 					else { label366.Enabled = false; cb_msopt_8.Enabled = false; }	
 					
@@ -1661,9 +1507,7 @@ namespace DMC2_Control
 					{
 						cb_mono_8.Enabled = true;
 						label365.Enabled = true;
-						bool berror;
-						berror = stereosignaltype_load(IF, 7, speicher);
-						cb_mono_8.Checked = berror;
+						cb_mono_8.Checked = stereosignaltype_load(IF, 7, speicher);
 					} 
 					else { cb_mono_8.Enabled = false; label365.Enabled = false; }	
 
@@ -1679,9 +1523,7 @@ namespace DMC2_Control
 						comp_edit_8.Enabled = true;
 						label372.Enabled = true;
 						label374.Enabled = true;
-						bool berror;
-						berror = compenable_load(IF, 7, speicher);
-						comp_8.Checked = berror;
+						comp_8.Checked = compenable_load(IF, 7, speicher);
 					} 
 					else { comp_8.Enabled = false; comp_edit_8.Enabled = false; label374.Enabled = false; label372.Enabled = false; }	
 					
@@ -1689,11 +1531,7 @@ namespace DMC2_Control
 					{
 						lim_8.Enabled = true;
 						label373.Enabled = true;
-						int lvalue;
-						if (lim_load(IF, 7, speicher) == 0) lvalue = 0;  //Limit
-							else lvalue = 1;
-						bool lerror = (lvalue != 0);						
-						lim_8.Checked = lerror;
+						lim_8.Checked = lim_load(IF, 7, speicher) != 0; //Limit
 					} 
 					else { lim_8.Enabled = false; label373.Enabled = false; }
 					
@@ -1706,12 +1544,8 @@ namespace DMC2_Control
 						label370.Enabled = true;
 						label369.Enabled = true;
 						label371.ForeColor = Color.Black;
-						bool l1value;
-						l1value = light1_load(IF, 7, speicher); //Lightsignal
-						light1_8.Checked = l1value;
-						bool berror;
-						berror = light2_load(IF, 7, speicher);
-						light2_8.Checked = berror;
+						light1_8.Checked = light1_load(IF, 7, speicher); //Lightsignal
+						light2_8.Checked = light2_load(IF, 7, speicher);
 					} 
 					else 
 					{
