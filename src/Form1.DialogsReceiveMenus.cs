@@ -17,7 +17,7 @@ namespace DMC2_Control
 			{
 				// Each interface gets a distinct default ID 0..7 before the ini file is read.
 				// id_check matches replies against these bytes.
-				speicher[datai,8,0] = Convert.ToByte(datai);
+				speicher[datai,8,0] = datai;
 				datai++;
 			}
 			while(datai < 8);
@@ -69,7 +69,6 @@ namespace DMC2_Control
 		/// </summary>
 		private void dev_setup_changed(byte[] cp, byte[] sp, byte[] pll_f, byte gain_target, bool digital_mic, bool analog_mic, bool peak, bool follow, bool clock_out, bool delay, bool device_auto, bool aes, bool force, bool autocp, bool autosrc, bool autodark)
 		{
-			bool set = true;
 			int i = 0;
 			do
 			{
@@ -80,9 +79,9 @@ namespace DMC2_Control
 			}
 			while(i < 8);
 			speicher[actIF,8,13] = gain_target;
-			// Flags are stored as their bit values (16, 1, 2, 4, 8, 16) rather than 1, so
+			// Flags are stored as their bit values (16, 1, 1, 2, 4, 8, 16) rather than 1, so
 			// device_setup can rebuild the device bytes by ORing the slots.
-			if(digital_mic == set)
+			if(digital_mic)
 			{
 				speicher[actIF,8,11] = 16;
 			}
@@ -90,7 +89,7 @@ namespace DMC2_Control
 			{
 				speicher[actIF,8,11] = 0;
 			}
-			if(analog_mic == set)
+			if(analog_mic)
 			{	
 				speicher[actIF,8,12] = 1;
 			}
@@ -103,7 +102,7 @@ namespace DMC2_Control
 			clockout_save(actIF,clock_out, speicher);
 			delay_save(actIF,delay, speicher);
 			devauto_save(actIF,device_auto, speicher);
-			if(aes == set)
+			if(aes)
 			{
 				speicher[actIF,8,18] = 1;
 			}
@@ -111,7 +110,7 @@ namespace DMC2_Control
 			{
 				speicher[actIF,8,18] = 0;
 			}
-			if(force == set)
+			if(force)
 			{
 				speicher[actIF,8,19] = 2;
 			}
@@ -119,7 +118,7 @@ namespace DMC2_Control
 			{
 				speicher[actIF,8,19] = 0;
 			}
-			if(autocp == set)
+			if(autocp)
 			{
 				speicher[actIF,8,20] = 4;
 			}
@@ -127,7 +126,7 @@ namespace DMC2_Control
 			{
 				speicher[actIF,8,20] = 0;
 			}
-			if(autosrc == set)
+			if(autosrc)
 			{
 				speicher[actIF,8,21] = 8;
 			}
@@ -135,7 +134,7 @@ namespace DMC2_Control
 			{
 				speicher[actIF,8,21] = 0;
 			}
-			if(autodark == set)
+			if(autodark)
 			{
 				speicher[actIF,8,22] = 16;
 			}
@@ -198,42 +197,16 @@ namespace DMC2_Control
 		private void device_setup(int IF, byte[,,] speicher)
 		{
 			Dev_Setup device_set;
-			byte std_mic, std_micplus;
-			byte peak_byte ;        
-			byte follow_byte ;    
 			byte nolock_byte ;       
-			byte devauto_byte ;       
-			byte gain_mode_auto;     
-			byte aes_byte;           
-			byte forcelock_byte;     
-			byte autocp_byte;        
-			byte autosrc_byte;       
-			byte autodark_byte;      
-			byte clock_out_byte;     
-			byte delay_byte;         
 			byte clock_flags;
 			byte auto_flags;
 
-			// Each step ORs one more slot into the running value, so the intermediate names do not
-			// each stand for one flag. Slots 17-24 form auto_flags, 12-16 form nolock_byte and
-			// 6-11 form clock_flags. With aes, force, autocp, autosrc and autodark set, slots
-			// 18-22 hold 1, 2, 4, 8 and 16, which gives 31 before slots 17, 23 and 24 are added.
-			devauto_byte = (byte)(speicher[IF,8,24] | speicher[IF,8,23]);
-			autodark_byte = (byte)(speicher[IF,8,22] | devauto_byte);
-			autosrc_byte = (byte)(speicher[IF,8,21] | autodark_byte);
-			autocp_byte = (byte)(speicher[IF,8,20] | autosrc_byte);
-			forcelock_byte = (byte)(speicher[IF,8,19] | autocp_byte);
-			aes_byte	= (byte)(speicher[IF,8,18] | forcelock_byte);
-			auto_flags = (byte)(speicher[IF,8,17] | aes_byte);
-			gain_mode_auto = (byte)(speicher[IF,8,16] | speicher[IF,8,15]);
-			std_micplus = (byte)(speicher[IF,8,14] | gain_mode_auto);
-			std_mic = (byte)(speicher[IF,8,13] | std_micplus);
-			nolock_byte = (byte)(speicher[IF,8,12] | std_mic);
-			peak_byte = (byte)(speicher[IF,8,11] | speicher[IF,8,10]);
-			follow_byte = (byte)(speicher[IF,8,9] | peak_byte);
-			clock_out_byte = (byte)(speicher[IF,8,8] | follow_byte);
-			delay_byte = (byte)(speicher[IF,8,7] | clock_out_byte);
-			clock_flags = (byte)(speicher[IF,8,6] | delay_byte);
+			// Slots 17-24 form auto_flags, 12-16 form nolock_byte and 6-11 form clock_flags. With
+			// aes, force, autocp, autosrc and autodark set, slots 18-22 hold 1, 2, 4, 8 and 16,
+			// which gives 31 before slots 17, 23 and 24 are added.
+			auto_flags = (byte)(speicher[IF,8,17] | speicher[IF,8,18] | speicher[IF,8,19] | speicher[IF,8,20] | speicher[IF,8,21] | speicher[IF,8,22] | speicher[IF,8,23] | speicher[IF,8,24]);
+			nolock_byte = (byte)(speicher[IF,8,12] | speicher[IF,8,13] | speicher[IF,8,14] | speicher[IF,8,15] | speicher[IF,8,16]);
+			clock_flags = (byte)(speicher[IF,8,6] | speicher[IF,8,7] | speicher[IF,8,8] | speicher[IF,8,9] | speicher[IF,8,10] | speicher[IF,8,11]);
 			device_set = new Dev_Setup();
 			device_set.set_settings(clock_flags, nolock_byte, auto_flags, IF, speicher, dmc_firmware); 
 			device_set.data_changed += new DataChangedEventHandler(dev_setup_changed);
@@ -388,13 +361,13 @@ namespace DMC2_Control
 			m_i.Dispose();
 		}
 
-		private unsafe void close_midi_out()
+		private void close_midi_out()
 		{
 			Module1.midiOutClose(outhandle);
 		}
 
 
-		private unsafe void close_midi_in()
+		private void close_midi_in()
 		{
 			Module1.midiInClose(inhandle);
 		}
@@ -719,12 +692,12 @@ namespace DMC2_Control
 			int datax;
 			int datay;
 			int dataz;
-			int cha;
+			int pos;
 
 			// The channel is the high nibble of byte 8. A MIDI data byte (at most 0x7F) gives
 			// 0..7, matching the eight ignore_echo entries.
 			datax = receivedmsg[8] >> 4;
-			cha = 0;
+			pos = 0;
 			dataz = 0;
 			// Channels flagged in ignore_echo keep their stored mic data, but the receive buffer
 			// is still cleared below.
@@ -736,11 +709,11 @@ namespace DMC2_Control
 					// Each stored byte joins two nibbles: the low nibble of receivedmsg[datay]
 					// shifted up, then the low nibble of the next byte. For example 0x03 then 0x0A
 					// give 0x3A. Bits shifted past bit 7 are dropped by the byte cast.
-					mic_speicher[recIF,datax,dataz,cha] = (byte)(((receivedmsg[datay]) << 4 )| (((receivedmsg[datay+1])) & 0xF));
-					cha = cha + 1;
-					if (cha == 24)
+					mic_speicher[recIF,datax,dataz,pos] = (byte)(((receivedmsg[datay]) << 4 )| (((receivedmsg[datay+1])) & 0xF));
+					pos = pos + 1;
+					if (pos == 24)
 					{
-						cha = 0;
+						pos = 0;
 						dataz = dataz + 1;
 					}
 					datay = datay + 2;
@@ -760,12 +733,9 @@ namespace DMC2_Control
 					}
 					// Byte [0,1] packs attenuation in bits 6-7, pattern in bits 2-5 and low cut in
 					// bits 0-1. For example 0xC9 gives 3, 2 and 1.
-					byte att_b = (byte) ((mic_speicher[recIF,datax,0,1] & 0xC0)>>6);
-					att_save(recIF,datax,att_b, speicher);
-					byte spf_b = (byte)((mic_speicher[recIF,datax,0,1] & 0x3C)>>2);
-					pattern_save(recIF,datax,spf_b, speicher);
-					byte lcf_b = (byte)(mic_speicher[recIF,datax,0,1] & 0x03);
-					locut_save(recIF,datax,lcf_b, speicher);
+					att_save(recIF,datax,(byte)((mic_speicher[recIF,datax,0,1] & 0xC0)>>6), speicher);
+					pattern_save(recIF,datax,(byte)((mic_speicher[recIF,datax,0,1] & 0x3C)>>2), speicher);
+					locut_save(recIF,datax,(byte)(mic_speicher[recIF,datax,0,1] & 0x03), speicher);
 				}
 			}
 			datax = 0;
@@ -781,32 +751,22 @@ namespace DMC2_Control
 
 		private void message_sort()
 		{
-			int h;
-			Color convalerr = new Color();
-			Color misdevices = new Color();
-			Color updatenew = new Color();
-			Color onl = new Color();
-			Color off = new Color();
-			Color id = new Color();
-			byte m;
+			int recIF;
 			// A reply must start with 0xF0 (SysEx start) and carry 0x42 at byte 4. Byte 6 is the
 			// message type.
 			if(receivedmsg[0] != 0xF0)
 			{
 				Online_Status.Text = "No Response";
-				convalerr = Color.Red;
-				Online_Status.BackColor = convalerr ;
+				Online_Status.BackColor = Color.Red;
 			}
 			else if(receivedmsg[4] != 0x42)
 			{
 				Online_Status.Text = "Not a DMC!";
-				misdevices = Color.Yellow;
-				Online_Status.BackColor = misdevices ;
+				Online_Status.BackColor = Color.Yellow;
 			}
 			else
 			{
-				m = receivedmsg[6];
-				switch(m)
+				switch(receivedmsg[6])
 				{
 					// These types are reported as wrong messages and never stored.
 					case 16:
@@ -815,29 +775,25 @@ namespace DMC2_Control
 					case 32:	
 					case 34:
 						Online_Status.Text = "Wrong Message";
-						updatenew = Color.Red;
-						Online_Status.BackColor = updatenew ;
+						Online_Status.BackColor = Color.Red;
 						break;
 					default:  
 						// This status is overwritten below when the ID does not match.
 						if(online)
 						{
 							Online_Status.Text = "Online";
-							onl = Color.Green;
-							Online_Status.BackColor = onl ;
+							Online_Status.BackColor = Color.Green;
 						}
 						else
 						{
 							Online_Status.Text = "Offline";
-							off = Color.LightGray;
-							Online_Status.BackColor = off;
+							Online_Status.BackColor = Color.LightGray;
 						}
-						h = id_check();
-						if(h == 255)
+						recIF = id_check();
+						if(recIF == 255)
 						{
 							Online_Status.Text = "ID Mismatch";
-							id = Color.Red;
-							Online_Status.BackColor = id ;
+							Online_Status.BackColor = Color.Red;
 						}
 						else
 						{
@@ -845,7 +801,7 @@ namespace DMC2_Control
 							// one channel.
 							if(receivedmsg[6] == 48)
 							{
-								save_IFmessage(h);
+								save_IFmessage(recIF);
 							}
 							if(receivedmsg[6] == 49)
 							{
@@ -853,7 +809,7 @@ namespace DMC2_Control
 							}
 							if(receivedmsg[6] == 50)
 							{
-								save_Micmessage(h);
+								save_Micmessage(recIF);
 							}
 						}
 						break;
@@ -939,26 +895,20 @@ namespace DMC2_Control
 
 		private void internclock_off()
 		{
-			Color off_color;
 			cb_441.Checked = false;
 			cb_441.Enabled = false;
-			off_color = Color.Silver;
-			cb_441.BackColor = off_color;
+			cb_441.BackColor = Color.Silver;
 			cb_48.Checked = false;
 			cb_48.Enabled = false;
-			off_color = Color.Silver;
-			cb_48.BackColor = off_color;
+			cb_48.BackColor = Color.Silver;
 		}
 
 		private void internclock_on(int IF, byte[,,] speicher)
 		{
-			Color on_color;
 			cb_441.Enabled = true;
-			on_color = Color.Green;
-			cb_441.BackColor = on_color;
+			cb_441.BackColor = Color.Green;
 			cb_48.Enabled = true;
-			on_color = Color.Green;
-			cb_48.BackColor = on_color;
+			cb_48.BackColor = Color.Green;
 			// A slot 1 value of 1 checks cb_48; any other value checks cb_441.
 			if(speicher[IF,8,1] == 1)
 			{
@@ -1204,8 +1154,6 @@ namespace DMC2_Control
 
 		private void online_switch_Click(object sender, System.EventArgs e)
 		{
-			Color off ;
-
 			if(online_switch.Checked)
 			{
 				// The output port opens first. If either open fails, the switch is unchecked and
@@ -1225,11 +1173,8 @@ namespace DMC2_Control
 						Online_Req_Timer.Enabled = true;
 						Clock_Timer.Interval = 1000;
 						Online_Status.Text = "Online";
-						Color onl;
-						Color white = Color.White;
-						Online_Status.ForeColor = white;
-						onl = Color.Green;
-						Online_Status.BackColor = onl;
+						Online_Status.ForeColor = Color.White;
+						Online_Status.BackColor = Color.Green;
 						// File loading, reset, receive and send are disabled while online and
 						// enabled again when going offline.
 						new_button.Enabled = false;
@@ -1263,10 +1208,8 @@ namespace DMC2_Control
 				Online_Req_Timer.Enabled = false;
 				Clock_Timer.Interval = 500;
 				Online_Status.Text = "Offline";
-				Color black = Color.Black;
-				Online_Status.ForeColor = black;
-				off = Color.LightGray;
-				Online_Status.BackColor = off;
+				Online_Status.ForeColor = Color.Black;
+				Online_Status.BackColor = Color.LightGray;
 				new_button.Enabled = true;
 				load_file.Enabled = true;
 				newToolStripMenuItem.Enabled = true;
