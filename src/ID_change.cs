@@ -1064,27 +1064,26 @@ namespace DMC2_Control
 
         private void write_ids()
         {
-            int i, subtr;
-            subtr = 1;
+            int i;
             // The controls are limited to 1..8, so subtracting one always yields 0..7 and each id
             // fits in three bits of its nibble.
-            bankids[0] = Convert.ToByte(ndBank0.Value - subtr);
-            bankids[1] = Convert.ToByte(ndBank1.Value - subtr);
-            bankids[2] = Convert.ToByte(ndBank2.Value - subtr);
-            bankids[3] = Convert.ToByte(ndBank3.Value - subtr);
-            bankids[4] = Convert.ToByte(ndBank4.Value - subtr);
-            bankids[5] = Convert.ToByte(ndBank5.Value - subtr);
-            bankids[6] = Convert.ToByte(ndBank6.Value - subtr);
-            bankids[7] = Convert.ToByte(ndBank7.Value - subtr);
+            bankids[0] = Convert.ToByte(ndBank0.Value - 1);
+            bankids[1] = Convert.ToByte(ndBank1.Value - 1);
+            bankids[2] = Convert.ToByte(ndBank2.Value - 1);
+            bankids[3] = Convert.ToByte(ndBank3.Value - 1);
+            bankids[4] = Convert.ToByte(ndBank4.Value - 1);
+            bankids[5] = Convert.ToByte(ndBank5.Value - 1);
+            bankids[6] = Convert.ToByte(ndBank6.Value - 1);
+            bankids[7] = Convert.ToByte(ndBank7.Value - 1);
 
-            devids[0] = Convert.ToByte(ndDev0.Value - subtr);
-            devids[1] = Convert.ToByte(ndDev1.Value - subtr);
-            devids[2] = Convert.ToByte(ndDev2.Value - subtr);
-            devids[3] = Convert.ToByte(ndDev3.Value - subtr);
-            devids[4] = Convert.ToByte(ndDev4.Value - subtr);
-            devids[5] = Convert.ToByte(ndDev5.Value - subtr);
-            devids[6] = Convert.ToByte(ndDev6.Value - subtr);
-            devids[7] = Convert.ToByte(ndDev7.Value - subtr);
+            devids[0] = Convert.ToByte(ndDev0.Value - 1);
+            devids[1] = Convert.ToByte(ndDev1.Value - 1);
+            devids[2] = Convert.ToByte(ndDev2.Value - 1);
+            devids[3] = Convert.ToByte(ndDev3.Value - 1);
+            devids[4] = Convert.ToByte(ndDev4.Value - 1);
+            devids[5] = Convert.ToByte(ndDev5.Value - 1);
+            devids[6] = Convert.ToByte(ndDev6.Value - 1);
+            devids[7] = Convert.ToByte(ndDev7.Value - 1);
 
             // Packs bank into the high nibble and device into the low nibble, e.g. bank 3, device
             // 5 become 2 and 4, giving (2 << 4) | 4 = 0x24.

@@ -21,10 +21,9 @@ namespace DMC2_Control
 
 		private void DisposeComponents()
 		{
-			IContainer container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
 		}
 
@@ -374,8 +373,6 @@ namespace DMC2_Control
 			}
 			while (num < 20);
 			int num2 = 20;
-			// Counts down 15 passes, matching the 15 slots 20..34 before the two feature bytes.
-			uint num3 = 15U;
 			do
 			{
 				// Block 2 fills mic_data 20..34; num2 - 19 gives block indices 1..15, again
@@ -383,7 +380,7 @@ namespace DMC2_Control
 				this.mic_data[num2] = mic_speicher[IF, channel, 2, num2 - 19];
 				num2++;
 			}
-			while ((num3 -= 1U) > 0U);
+			while (num2 < 35);
 			// Slot 35 holds the feature flags from block 0 and slot 36 the sample-rate flags;
 			// get_features reads only these two.
 			this.mic_data[35] = mic_speicher[IF, channel, 0, 4];
@@ -394,7 +391,7 @@ namespace DMC2_Control
 		}
 
 		/// <summary>
-		/// Layout of mic_data 0..34 (chosen): 0..9 manufacturer, 10..19 model, 20..29 serial, each
+		/// Layout of mic_data 0..34: 0..9 manufacturer, 10..19 model, 20..29 serial, each
 		/// ten ASCII characters padded with spaces; 30, 31 hardware and 32, 33 software version,
 		/// major and minor; 34 the delay in samples. An unidentified microphone is all 255
 		/// (mic_reset).

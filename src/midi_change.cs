@@ -127,13 +127,11 @@ namespace DMC2_Control
 		/// </summary>
 		public int devincount()
 		{
-			System.ValueType count = Module1.midiInGetNumDevs();
-			string a = Convert.ToString(count);
-			int zahl = Convert.ToInt32(count);
+			int count = Module1.midiInGetNumDevs();
 
-			if (a != "0")
+			if (count != 0)
 			{
-				return (zahl);
+				return (count);
 			}
 			else
 			{
@@ -144,13 +142,11 @@ namespace DMC2_Control
 
 		public int devoutcount()
 		{
-			System.ValueType count = Module1.midiOutGetNumDevs();
-			string a = Convert.ToString(count);
-			int zahl = Convert.ToInt32(count);
+			int count = Module1.midiOutGetNumDevs();
 
-			if (a != "0")
+			if (count != 0)
 			{
-				return (zahl);
+				return (count);
 			}
 			else
 			{
