@@ -1,14 +1,11 @@
 using System;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 
 namespace DMC2_Control
 {
     public partial class Form1 : Form
     {
-        // Methoden
         private void pattern_6_Scroll(object sender, EventArgs e)
         {
             // In the default unchecked context the cast keeps only the low eight bits, so the
@@ -255,11 +252,11 @@ namespace DMC2_Control
         {
             // The four conditions exclude each other and cover every combination, so exactly one
             // light_save runs, always with the current state of both boxes.
-            if ((this.light1_6.Checked && this.light2_6.Checked))
+            if (this.light1_6.Checked && this.light2_6.Checked)
             {
                 light_save(this.actIF, 5, true, true, speicher);
             }
-            if ((this.light1_6.Checked && !this.light2_6.Checked))
+            if (this.light1_6.Checked && !this.light2_6.Checked)
             {
                 light_save(this.actIF, 5, true, false, speicher);
             }
@@ -284,11 +281,11 @@ namespace DMC2_Control
         /// </summary>
         private void light2_6_Click(object sender, EventArgs e)
         {
-            if ((this.light1_6.Checked && this.light2_6.Checked))
+            if (this.light1_6.Checked && this.light2_6.Checked)
             {
                 light_save(this.actIF, 5, true, true, speicher);
             }
-            if ((this.light1_6.Checked && !this.light2_6.Checked))
+            if (this.light1_6.Checked && !this.light2_6.Checked)
             {
                 light_save(this.actIF, 5, true, false, speicher);
             }
@@ -702,11 +699,11 @@ namespace DMC2_Control
         private void light1_7_Click(object sender, EventArgs e)
         {
             // Exactly one of the four conditions holds, so both boxes are always stored together.
-            if ((this.light1_7.Checked && this.light2_7.Checked))
+            if (this.light1_7.Checked && this.light2_7.Checked)
             {
                 light_save(this.actIF, 6, true, true, speicher);
             }
-            if ((this.light1_7.Checked && !this.light2_7.Checked))
+            if (this.light1_7.Checked && !this.light2_7.Checked)
             {
                 light_save(this.actIF, 6, true, false, speicher);
             }
@@ -728,11 +725,11 @@ namespace DMC2_Control
         private void light2_7_Click(object sender, EventArgs e)
         {
             // Same body as light1_7_Click.
-            if ((this.light1_7.Checked && this.light2_7.Checked))
+            if (this.light1_7.Checked && this.light2_7.Checked)
             {
                 light_save(this.actIF, 6, true, true, speicher);
             }
-            if ((this.light1_7.Checked && !this.light2_7.Checked))
+            if (this.light1_7.Checked && !this.light2_7.Checked)
             {
                 light_save(this.actIF, 6, true, false, speicher);
             }
@@ -1079,11 +1076,11 @@ namespace DMC2_Control
         private void light1_8_Click(object sender, EventArgs e)
         {
             // Exactly one of the four conditions holds, so both boxes are stored together.
-            if ((this.light1_8.Checked && this.light2_8.Checked))
+            if (this.light1_8.Checked && this.light2_8.Checked)
             {
                 light_save(this.actIF, 7, true, true, speicher);
             }
-            if ((this.light1_8.Checked && !this.light2_8.Checked))
+            if (this.light1_8.Checked && !this.light2_8.Checked)
             {
                 light_save(this.actIF, 7, true, false, speicher);
             }
@@ -1105,11 +1102,11 @@ namespace DMC2_Control
         private void light2_8_Click(object sender, EventArgs e)
         {
             // Same body as light1_8_Click.
-            if ((this.light1_8.Checked && this.light2_8.Checked))
+            if (this.light1_8.Checked && this.light2_8.Checked)
             {
                 light_save(this.actIF, 7, true, true, speicher);
             }
-            if ((this.light1_8.Checked && !this.light2_8.Checked))
+            if (this.light1_8.Checked && !this.light2_8.Checked)
             {
                 light_save(this.actIF, 7, true, false, speicher);
             }

@@ -21,8 +21,7 @@ namespace DMC2_Control
 			} while (n < 20);
 			if (online == true)
 			{
-				// Only parameters 1 through 9 are sent to the device; slot 0 and slots 10 to 19
-				// are stored by the paste but not sent here.
+				// Messages 1 through 9 together carry slots 0 to 19 of the channel.
 				sendmsg(actIF, 3, 1, midimsg);
 				sendmsg(actIF, 3, 2, midimsg);
 				sendmsg(actIF, 3, 3, midimsg);

@@ -10,13 +10,12 @@ namespace DMC2_Control {
 		/// </summary>
 		private void dmc_7_Click(object sender, System.EventArgs e) {
 			Int32 i;
-			Int32 i_dmc=6;
 
-			if (actIF!=i_dmc) {
+			if (actIF!=6) {
 				// Must run before actIF is reassigned, because it has to receive the index of the
 				// unit being left.
 				setnewname(actIF);
-				actIF=i_dmc;
+				actIF=6;
 				// Any channel in config mode is taken out of it and its frame turned LightGray
 				// again. This must come before the flag loops below, which end by clearing every
 				// ignore_lock entry, including the one config mode set.
@@ -108,11 +107,10 @@ namespace DMC2_Control {
 
 		private void dmc_8_Click(object sender, System.EventArgs e) {
 			Int32 i;
-			Int32 i_dmc=7;
 
-			if (actIF!=i_dmc) {
+			if (actIF!=7) {
 				setnewname(actIF);
-				actIF=i_dmc;
+				actIF=7;
 				if (config_1.Checked) {
 					config_1.Checked=false;
 					ch1_conf_off();
@@ -683,9 +681,7 @@ namespace DMC2_Control {
 		} // light_edit_1_Click
 
 		private void Info_1_Click(object sender, System.EventArgs e) {
-			// Written as channel number minus one, because mic_information takes the 0-based
-			// index.
-			mic_information(1-1);
+			mic_information(0);
 		} // Info_1_Click
 
 		private void reset_1_Click(object sender, System.EventArgs e) {
@@ -972,7 +968,7 @@ namespace DMC2_Control {
 		}
 
 		private void Info_2_Click(object sender, System.EventArgs e) {
-			mic_information(2-1);
+			mic_information(1);
 		}
 
 		private void reset_2_Click(object sender, System.EventArgs e) {
