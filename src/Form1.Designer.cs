@@ -6,7 +6,7 @@ namespace DMC2_Control
 		/// <summary>
 		/// Erforderliche Methode für die Designerunterstützung.
 		/// Layout: interface group at the left, then the eight channel strips side by side, each
-		/// the mic group box above its channel group box. Images are blank placeholders (no .resx).
+		/// the mic group box above its channel group box. Images are blank placeholders.
 		/// Timers: Online_Timer 50 ms (fast level, 20 Hz), Online_Req_Timer 100 ms (request cycle,
 		/// 10 Hz), Clock_Timer 500 ms (online_switch sets 1000/500; show_lock enables it),
 		/// Flag_Timer 1000 ms one-shot, longer than one full 8-channel mic request cycle (8 x 100 ms).

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Timers;
-using Microsoft.Win32;
 
 namespace DMC2_Control
 {
@@ -62,7 +60,7 @@ namespace DMC2_Control
 		}
 
 		/// <summary>
-		/// The init file lies in the program's folder; its name contains "dmi", which save_all
+		/// The init file lies in the program's folder; its name ends in ".dmi", which save_all
 		/// and load_data take as the sign of the init file.
 		/// </summary>
 		private void program_path()

@@ -6,7 +6,7 @@ namespace DMC2_Control
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		// Manufacturer ID, bytes 1-3 of every frame (chosen: 0x00 and two bytes).
+		// Manufacturer ID, bytes 1-3 of every frame.
 		static readonly byte[] manufacturer_id = { 0x00, 0x20, 0x2D };
 		const int MHDR_DONE = 1;
 		const int MIDIERR_STILLPLAYING = 65;
@@ -123,7 +123,7 @@ namespace DMC2_Control
 				case 8: makemessage_8(IF, channel); break;
 				case 9: makemessage_9(IF, channel); break;
 			}
-			midimsg[11] = 0xF7;		// after the one register (chosen)
+			midimsg[11] = 0xF7;		// after the one register
 			send_own(IF, midimsg, 12);
 		}
 
@@ -147,7 +147,7 @@ namespace DMC2_Control
 			send_own(actIF, midimsg, 296);
 		}
 
-		// Requests (chosen): 0x10 interface dump, 0x11 levels, 0x12 with code 64 + channel one
+		// Requests: 0x10 interface dump, 0x11 levels, 0x12 with code 64 + channel one
 		// microphone.
 		private void send_IFreq(byte[] midimsg)
 		{

@@ -8,13 +8,13 @@ namespace DMC2_Control
 	{
 		void change_title(int IF, bool online)
 		{
-			String title_text = "IF "; //0
+			String title_text = "IF ";
 			// Inserting at fixed positions assumes IF+1 has one digit, so IF must be 0..8.
-			title_text = title_text.Insert(3, Convert.ToString(IF+1)); //1
+			title_text = title_text.Insert(3, Convert.ToString(IF+1));
 			if (online == true)
-				title_text = title_text.Insert(4, " (Online)"); //2
+				title_text = title_text.Insert(4, " (Online)");
 			else
-				title_text = title_text.Insert(4, " (Offline)");//3
+				title_text = title_text.Insert(4, " (Offline)");
 
 			if (filename == "")
 				title_text = title_text + " | DMC-Control 1.14";
@@ -291,11 +291,10 @@ namespace DMC2_Control
 				this.Cursor = Cursors.WaitCursor;
 				reader = new BinaryReader(new FileStream(name, FileMode.Open, FileAccess.Read));
 				String sign = "";	// Typ
-				int tmp = 0;
 				int pollbyte = 0;
 				sign = reader.ReadString(); //liest den Sign
 
-				switch (tmp = reader.ReadInt32()) //tmp ist die Versionsnummer ver
+				switch (reader.ReadInt32()) //Versionsnummer ver
 				{
 
 				/* File must NOT be opened with File Open but with Include Inifile */

@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using System.Drawing.Text;
 using System.Windows.Forms;
 using System.ComponentModel;
 namespace DMC2_Control
