@@ -62,7 +62,7 @@ namespace DMC2_Control
 			this.groupBox1.SuspendLayout();
 			this.groupBox2.SuspendLayout();
 			this.groupBox3.SuspendLayout();
-			base.SuspendLayout();
+			this.SuspendLayout();
 			this.OK.FlatStyle = FlatStyle.Flat;
 			this.OK.Location = new Point(5, 399);
 			this.OK.Name = "OK";
@@ -326,35 +326,35 @@ namespace DMC2_Control
 			this.cb_reset.TabStop = false;
 			this.cb_reset.Text = "Reset";
 			this.cb_reset.UseVisualStyleBackColor = true;
-			base.AcceptButton = this.OK;
-			base.AutoScaleDimensions = new SizeF(6f, 13f);
-			base.AutoScaleMode = AutoScaleMode.Font;
+			this.AcceptButton = this.OK;
+			this.AutoScaleDimensions = new SizeF(6f, 13f);
+			this.AutoScaleMode = AutoScaleMode.Font;
 			this.BackColor = Color.LightGray;
-			base.ClientSize = new Size(356, 432);
-			base.Controls.Add(this.groupBox3);
-			base.Controls.Add(this.groupBox2);
-			base.Controls.Add(this.groupBox1);
-			base.Controls.Add(this.tb_channel);
-			base.Controls.Add(this.label5);
-			base.Controls.Add(this.OK);
-			base.MaximizeBox = false;
-			base.MaximumSize = new Size(364, 459);
-			base.MinimumSize = new Size(364, 459);
-			base.Name = "Mic_Info";
+			this.ClientSize = new Size(356, 432);
+			this.Controls.Add(this.groupBox3);
+			this.Controls.Add(this.groupBox2);
+			this.Controls.Add(this.groupBox1);
+			this.Controls.Add(this.tb_channel);
+			this.Controls.Add(this.label5);
+			this.Controls.Add(this.OK);
+			this.MaximizeBox = false;
+			this.MaximumSize = new Size(364, 459);
+			this.MinimumSize = new Size(364, 459);
+			this.Name = "Mic_Info";
 			this.ShowIcon = false;
-			base.SizeGripStyle = SizeGripStyle.Hide;
-			base.StartPosition = FormStartPosition.CenterParent;
+			this.SizeGripStyle = SizeGripStyle.Hide;
+			this.StartPosition = FormStartPosition.CenterParent;
 			this.Text = "DMC | Microphone Information";
-			base.TopMost = true;
-			base.Load += new EventHandler(this.Mic_Info_Load);
+			this.TopMost = true;
+			this.Load += new EventHandler(this.Mic_Info_Load);
 			this.groupBox1.ResumeLayout(false);
 			this.groupBox1.PerformLayout();
 			this.groupBox2.ResumeLayout(false);
 			this.groupBox2.PerformLayout();
 			this.groupBox3.ResumeLayout(false);
 			this.groupBox3.PerformLayout();
-			base.ResumeLayout(false);
-			base.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 
 		/// <summary>
@@ -363,24 +363,24 @@ namespace DMC2_Control
 		/// </summary>
 		public void set_data(byte[,,,] mic_speicher, int channel, int IF)
 		{
-			int num = 0;
+			int i = 0;
 			do
 			{
 				// Bytes 0..19 come from block 1 of the channel, skipping its index 0, so block
 				// index 1..20 maps to mic_data 0..19.
-				this.mic_data[num] = mic_speicher[IF, channel, 1, num + 1];
-				num++;
+				this.mic_data[i] = mic_speicher[IF, channel, 1, i + 1];
+				i++;
 			}
-			while (num < 20);
-			int num2 = 20;
+			while (i < 20);
+			int j = 20;
 			do
 			{
-				// Block 2 fills mic_data 20..34; num2 - 19 gives block indices 1..15, again
+				// Block 2 fills mic_data 20..34; j - 19 gives block indices 1..15, again
 				// skipping index 0.
-				this.mic_data[num2] = mic_speicher[IF, channel, 2, num2 - 19];
-				num2++;
+				this.mic_data[j] = mic_speicher[IF, channel, 2, j - 19];
+				j++;
 			}
-			while (num2 < 35);
+			while (j < 35);
 			// Slot 35 holds the feature flags from block 0 and slot 36 the sample-rate flags;
 			// get_features reads only these two.
 			this.mic_data[35] = mic_speicher[IF, channel, 0, 4];
@@ -514,9 +514,11 @@ namespace DMC2_Control
 			if ((this.mic_data[35] & 64) != 0)
 			{
 				this.cb_reset.Checked = true;
-				return;
 			}
-			this.cb_reset.Checked = false;
+			else
+			{
+				this.cb_reset.Checked = false;
+			}
 		}
 
 		private void show_data()
@@ -531,7 +533,7 @@ namespace DMC2_Control
 
 		private void OK_Click(object sender, EventArgs e)
 		{
-			base.Close();
+			this.Close();
 		}
 
 		/// <summary>
