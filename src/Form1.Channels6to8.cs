@@ -11,13 +11,13 @@ namespace DMC2_Control
             // In the default unchecked context the cast keeps only the low eight bits, so the
             // track bar's range must fit 0..255 (300 would become 44). Scroll is raised by user
             // moves only, not when Value is set in code.
-            byte num = (byte)this.pattern_6.Value;
+            byte val = (byte)this.pattern_6.Value;
             // Channel arguments are zero-based: the controls numbered 6 pass 5, those numbered 7
             // pass 6, those numbered 8 pass 7.
-            pattern_save(this.actIF, 5, num, speicher);
+            pattern_save(this.actIF, 5, val, speicher);
             // The text box shows the byte that was stored, so it always matches speicher even if
             // the cast changed the value.
-            this.tb_pattern_6.Text = Convert.ToString(num);
+            this.tb_pattern_6.Text = Convert.ToString(val);
             if (this.online)
             {
                 // Message 1 is also what the attenuation and low-cut handlers send, so one message
@@ -464,11 +464,11 @@ namespace DMC2_Control
             // Convert.ToByte throws OverflowException outside 0..255, unlike the cast used for
             // pattern. For a decimal Value it rounds to the nearest whole number, halves to even
             // (2.5 gives 2).
-            byte num = Convert.ToByte(this.gain_7.Value);
+            byte val = Convert.ToByte(this.gain_7.Value);
             // The same byte is stored twice, as interface gain and as channel gain, so both
             // records hold the same value.
-            IF_gain_save(this.actIF, 6, num, speicher);
-            gain_save(this.actIF, 6, num, speicher);
+            IF_gain_save(this.actIF, 6, val, speicher);
+            gain_save(this.actIF, 6, val, speicher);
             if (this.online)
             {
                 channelmessage(this.actIF, 6, speicher, this.midimsg);
@@ -479,9 +479,9 @@ namespace DMC2_Control
         private void pattern_7_Scroll(object sender, EventArgs e)
         {
             // Same unchecked cast as on channel 6: the track bar range must fit a byte.
-            byte num = (byte)this.pattern_7.Value;
-            pattern_save(this.actIF, 6, num, speicher);
-            this.tb_pattern_7.Text = Convert.ToString(num);
+            byte val = (byte)this.pattern_7.Value;
+            pattern_save(this.actIF, 6, val, speicher);
+            this.tb_pattern_7.Text = Convert.ToString(val);
             if (this.online)
             {
                 // Message 1, shared with attenuation and low-cut on this channel.
@@ -843,10 +843,10 @@ namespace DMC2_Control
         private void gain_8_ValueChanged(object sender, EventArgs e)
         {
             // Throws OverflowException outside 0..255. A decimal Value is rounded halves to even.
-            byte num = Convert.ToByte(this.gain_8.Value);
+            byte val = Convert.ToByte(this.gain_8.Value);
             // Stored as interface gain and as channel gain, as on channel 7.
-            IF_gain_save(this.actIF, 7, num, speicher);
-            gain_save(this.actIF, 7, num, speicher);
+            IF_gain_save(this.actIF, 7, val, speicher);
+            gain_save(this.actIF, 7, val, speicher);
             if (this.online)
             {
                 channelmessage(this.actIF, 7, speicher, this.midimsg);
@@ -857,9 +857,9 @@ namespace DMC2_Control
         private void pattern_8_Scroll(object sender, EventArgs e)
         {
             // Unchecked cast: the track bar range must fit a byte.
-            byte num = (byte)this.pattern_8.Value;
-            pattern_save(this.actIF, 7, num, speicher);
-            this.tb_pattern_8.Text = Convert.ToString(num);
+            byte val = (byte)this.pattern_8.Value;
+            pattern_save(this.actIF, 7, val, speicher);
+            this.tb_pattern_8.Text = Convert.ToString(val);
             if (this.online)
             {
                 sendmsg(this.actIF, 7, 1, this.midimsg);

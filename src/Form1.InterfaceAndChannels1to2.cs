@@ -691,8 +691,7 @@ namespace DMC2_Control {
 		private void config_1_Click(object sender, System.EventArgs e) {
 			// Config mode sets echo_ignore and ignore_lock[0] and turns the frame WhiteSmoke.
 			// Leaving it restores LightGray and, when online, resends all nine message numbers for
-			// channel 0. Leaving through a unit switch goes through ch1_conf_off instead and skips
-			// this resend.
+			// channel 0. Leaving through a unit switch skips this resend.
 			if (config_1.Checked) {
 				echo_ignore(actIF,0);
 				ignore_lock[0]=true;

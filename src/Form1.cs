@@ -70,7 +70,7 @@ namespace DMC2_Control
         bool[] ignore_lock;
 		/// <summary>
 		/// Only odd numbers appear here. This matches the stereo and mid/side checkboxes, which
-		/// exist only on units 1, 3, 5 and 7.
+		/// exist only on channels 1, 3, 5 and 7.
 		/// </summary>
 		bool st1;
 		bool st3;
@@ -79,7 +79,7 @@ namespace DMC2_Control
 		int actIF;
 		int actClock;
 		/// <summary>
-		/// These are eight separate fields, not an array. Code handling a unit by its number cannot
+		/// These are eight separate fields, not an array. Code handling a channel by its number cannot
 		/// index them and must name each one.
 		/// </summary>
 		bool res_1;
@@ -129,7 +129,7 @@ namespace DMC2_Control
 		private CheckBox cb_ds;
 		/// <summary>
 		/// ms_2, ms_4, ms_6 and ms_8, like the inactive_ labels, exist only for even-numbered
-		/// units.
+		/// channels.
 		/// </summary>
 		private Label ms_2;
 		private ContextMenuStrip contextMenuStrip2;
@@ -199,8 +199,8 @@ namespace DMC2_Control
 		private Label lock_3;
 		private Label sync_3;
 		/// <summary>
-		/// cb_ms_n and cb_stereo_n exist only for units 3, 5 and 7, plus cB_ms_1 and cB_stereo_1 on
-		/// unit 1. Even-numbered units have no such checkboxes, so per-unit loops that touch them
+		/// cb_ms_n and cb_stereo_n exist only for channels 3, 5 and 7, plus cB_ms_1 and cB_stereo_1 on
+		/// channel 1. Even-numbered channels have no such checkboxes, so per-channel loops that touch them
 		/// must skip even numbers.
 		/// </summary>
 		private CheckBox cb_ms_3;
@@ -283,7 +283,7 @@ namespace DMC2_Control
 		private System.Windows.Forms.Timer Flag_Timer;
 		/// <summary>
 		/// reset_1 to reset_8 are declared out of numeric order. Only the number suffix ties a
-		/// button to a unit.
+		/// button to a channel.
 		/// </summary>
 		private Button reset_1;
 		private Button reset_5;
@@ -295,7 +295,7 @@ namespace DMC2_Control
 		private Button reset_6;
 		/// <summary>
 		/// config_1 to config_8 are declared out of numeric order. Only the number suffix ties a
-		/// checkbox to a unit.
+		/// checkbox to a channel.
 		/// </summary>
 		private CheckBox config_1;
 		private CheckBox config_8;
@@ -307,7 +307,7 @@ namespace DMC2_Control
 		private CheckBox config_2;
 		/// <summary>
 		/// limled_1 to limled_8 are declared out of numeric order. Only the number suffix ties a
-		/// label to a unit.
+		/// label to a channel.
 		/// </summary>
 		private Label limled_1;
 		private Label limled_4;
@@ -371,10 +371,10 @@ namespace DMC2_Control
         private ToolStripStatusLabel MidiOut_Show;
         private ToolStripStatusLabel Online_Status;
         /// <summary>
-        /// Unit 1's controls follow their own naming (Mode_Stat_1, Mute_Stat_1, cB_phase_1,
-        /// limit_1, cB_src_1, cB_stereo_1, numbered panels). Units 3 to 8 use cb_mute_n,
-        /// cb_phase_n, lim_n, cb_src_n and pn_ panels. Code that builds a control name from a unit
-        /// number has to treat unit 1 separately.
+        /// Channel 1's controls follow their own naming (Mode_Stat_1, Mute_Stat_1, cB_phase_1,
+        /// limit_1, cB_src_1, cB_stereo_1, numbered panels). Channels 3 to 8 use cb_mute_n,
+        /// cb_phase_n, lim_n, cb_src_n and pn_ panels. Code that builds a control name from a channel
+        /// number has to treat channel 1 separately.
         /// </summary>
         private Label Mode_Stat_1;
         private Label sync_1;
@@ -798,9 +798,9 @@ namespace DMC2_Control
         private CheckBox cb_phase_3;
         private CheckBox cb_mute_3;
         /// <summary>
-        /// Unit 2's microphone controls sit in groupBox4 and in numbered panels (panel16 to
+        /// Channel 2's microphone controls sit in groupBox4 and in numbered panels (panel16 to
         /// panel25), not in gb_mic2 and pn_ panels. Only the cb_mute_2, cb_phase_2, lim_2 style
-        /// names match units 3 to 8.
+        /// names match channels 3 to 8.
         /// </summary>
         private GroupBox groupBox4;
         private Label label59;

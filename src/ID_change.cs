@@ -1021,8 +1021,8 @@ namespace DMC2_Control
             }
         }
         /// <summary>
-        /// Copies the packed bytes back into the same slots set_ids read from. Call it only after
-        /// OK, because Cancel leaves ids unchanged.
+        /// Copies the packed bytes back into the same slots set_ids read from. After Cancel, ids
+        /// still hold what set_ids read, so nothing changes.
         /// </summary>
         public void get_ids(byte[,,] speicher)
         {
