@@ -2,7 +2,7 @@
  * Stand-in for winmm.dll and the DMC interfaces behind it, built as libwinmm.so, which Mono
  * loads for DllImport("winmm.dll"). Only the MIDI calls that Module1 declares.
  *
- *   gcc -shared -fPIC -O2 -o libwinmm.so stubs/winmm.c
+ *   gcc -shared -fPIC -O2 -o stubs/libwinmm.so stubs/winmm.c
  *
  * Two ports each way. Output port 0 reaches simulated interfaces with the IDs 0x00 and 0x01,
  * whose replies land in the buffer queued on input port 0; output port 1 is a MIDI loop that
